@@ -1,0 +1,82 @@
+/*
+ * The modal message box that JCMsg shows: the message and title it is given, the buttons and icon
+ * that MessageBoxButtons and MessageBoxIcon ask for, and ShowDialog returning the result of the
+ * button that was clicked. FocusCancel puts the focus on the Cancel button instead of the first one.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace QuaveTra.UI
+{
+    public class JCMessageBox : Form
+    {
+        private readonly FlowLayoutPanel pnlButtons = new FlowLayoutPanel();
+
+        public JCMessageBox(string msg, string title, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            Text = title;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterScreen;
+            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            Padding = new Padding(12);
+
+            Label lblMsg = new Label { Name = "lblMsg", Text = msg, AutoSize = true, MaximumSize = new Size(420, 0), Location = new Point(60, 16) };
+            PictureBox picIcon = new PictureBox { Name = "picIcon", Location = new Point(16, 12), Size = new Size(32, 32), Image = IconOf(icon) };
+            pnlButtons.FlowDirection = FlowDirection.RightToLeft;
+            pnlButtons.AutoSize = true;
+            pnlButtons.Location = new Point(16, Math.Max(52, lblMsg.PreferredHeight + 28));
+            pnlButtons.MinimumSize = new Size(Math.Max(260, lblMsg.PreferredWidth + 60), 0);
+            Controls.AddRange(new Control[] { picIcon, lblMsg, pnlButtons });
+
+            switch (buttons)
+            {
+                case MessageBoxButtons.OKCancel: AddButtons(DialogResult.OK, DialogResult.Cancel); break;
+                case MessageBoxButtons.YesNo: AddButtons(DialogResult.Yes, DialogResult.No); break;
+                case MessageBoxButtons.YesNoCancel: AddButtons(DialogResult.Yes, DialogResult.No, DialogResult.Cancel); break;
+                case MessageBoxButtons.RetryCancel: AddButtons(DialogResult.Retry, DialogResult.Cancel); break;
+                case MessageBoxButtons.AbortRetryIgnore: AddButtons(DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore); break;
+                default: AddButtons(DialogResult.OK); break;
+            }
+        }
+
+        /// <summary>Gives the focus to the Cancel button when it is set to true.</summary>
+        public bool FocusCancel
+        {
+            set
+            {
+                foreach (Button b in pnlButtons.Controls)
+                    if (value && b.DialogResult == DialogResult.Cancel) ActiveControl = b;
+            }
+        }
+
+        private void AddButtons(params DialogResult[] results)
+        {
+            // RightToLeft flow: added last-to-first so the buttons read in the usual order.
+            for (int i = results.Length - 1; i >= 0; i--)
+            {
+                Button b = new Button { Text = results[i].ToString(), DialogResult = results[i], Name = "btn" + results[i] };
+                pnlButtons.Controls.Add(b);
+            }
+            Button first = (Button)pnlButtons.Controls[results.Length - 1];
+            AcceptButton = first;
+            ActiveControl = first;
+            if (Array.IndexOf(results, DialogResult.Cancel) >= 0 || results.Length == 1)
+                CancelButton = (Button)pnlButtons.Controls[0];
+        }
+
+        private static Image IconOf(MessageBoxIcon icon)
+        {
+            switch (icon)
+            {
+                case MessageBoxIcon.Error: return SystemIcons.Error.ToBitmap();
+                case MessageBoxIcon.Warning: return SystemIcons.Warning.ToBitmap();
+                case MessageBoxIcon.Question: return SystemIcons.Question.ToBitmap();
+                case MessageBoxIcon.Information: return SystemIcons.Information.ToBitmap();
+                default: return null;
+            }
+        }
+    }
+}

@@ -322,13 +322,28 @@ namespace Lassalle.Flow
             if (!string.IsNullOrEmpty(text) && textColor.A > 0)
             {
                 using (Brush b = new SolidBrush(textColor))
-                using (StringFormat sf = new StringFormat())
+                using (StringFormat sf = new StringFormat(StringFormatFlags.NoClip))
                 {
-                    string name = alignment.ToString();
-                    sf.Alignment = name.StartsWith("Left") ? StringAlignment.Near : StringAlignment.Center;
-                    sf.LineAlignment = name.EndsWith("TOP") ? StringAlignment.Near
-                        : name.StartsWith("Bottom") || name.EndsWith("BOTTOM") ? StringAlignment.Far
-                        : StringAlignment.Center;
+                    // Any other value centres the text both ways.
+                    sf.Alignment = StringAlignment.Center;
+                    sf.LineAlignment = StringAlignment.Center;
+                    switch (alignment)
+                    {
+                        case Alignment.LeftJustifyTOP:
+                            sf.Alignment = StringAlignment.Near;
+                            sf.LineAlignment = StringAlignment.Near;
+                            break;
+                        case Alignment.LeftJustifyMIDDLE:
+                            sf.Alignment = StringAlignment.Near;
+                            break;
+                        case Alignment.CenterTOP:
+                            sf.LineAlignment = StringAlignment.Near;
+                            break;
+                        case Alignment.CenterBOTTOM:
+                        case Alignment.BottomCenter:
+                            sf.LineAlignment = StringAlignment.Far;
+                            break;
+                    }
                     g.DrawString(text, Font, b, r, sf);
                 }
             }

@@ -320,7 +320,7 @@ namespace DRARATO.UI
             }
         }
 
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // Both messages are consumed without reaching the base handler, so the native list
             // never opens; every other message passes through.

@@ -8,7 +8,7 @@
  */
 using System;
 
-namespace DRARATO
+namespace QuaveTra.Utility
 {
     /// <summary>
     /// 单位转化类
@@ -281,6 +281,11 @@ namespace DRARATO
         AREA,
         LOADINDEX,
         WATERFLOWRATE,
+        // The names 002 and 004 use for the same groups: the kW capacity, the m/ft length and
+        // the water flow rate.
+        KW = POWER,
+        LENGTH = LENGTH_M,
+        FLOWRATE = WATERFLOWRATE,
     }
     /// <summary>
     /// 显示单位枚举

@@ -4,7 +4,7 @@
  */
 using System.IO;
 
-namespace DRARATO.Utility
+namespace QuaveTra.Utility
 {
     public static class UtilEx
     {

@@ -207,6 +207,10 @@ namespace DRARATO
                 }
                 return SelectOutdoorResult.Fail;
             }
+            // A manual unit the engine accepted may still carry its notes (an IVX combination
+            // it does not list); they stand as errors.
+            if (isManual)
+                ERRList.AddRange(reasons);
             return SelectOutdoorResult.Success;
         }
 

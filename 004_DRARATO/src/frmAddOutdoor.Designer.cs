@@ -1,4 +1,5 @@
 using DRARATO.UI;
+using VRFButton = QuaveTra.UI.VRFButton;
 
 namespace DRARATO
 {

@@ -500,7 +500,7 @@ namespace DRARATO
 
                 // An empty RH box falls back to a default from the user settings; the box holds a
                 // percentage, so it is divided by 100 below.
-                double heatRHnew = Convert.ToDouble(jctxtRH.Text == "" ? SystemSetting.UserSetting.defaultSetting.indoorCoolingRH.ToString("n0") : jctxtRH.Text);
+                double heatRHnew = Convert.ToDouble(jctxtRH.Text == "" ? SystemSetting.UserSetting.defaultSetting.outdoorHeatingRH.ToString("n0") : jctxtRH.Text);
 
                 FormulaCalculate fc = new FormulaCalculate();
                 // Air pressure comes from the project altitude and is used in both psychrometric
@@ -1658,15 +1658,14 @@ namespace DRARATO
                             return;
                         }
                     }
-                    // Finds the first project unit already assigned to this system that does not
-                    // fully meet its room requirement, and asks the tolerance question once.
+                    // Finds the first unit of this system that does not fully meet its room
+                    // requirement, and asks the tolerance question once.
                     if (thisProject.RoomIndoorList != null)
                     {
-                        foreach (RoomIndoor ri in thisProject.RoomIndoorList)
+                        foreach (RoomIndoor ri in listRISelected)
                         {
                             RoomIndoor curItem = ri;
-                            // See if the riItem is selected or not
-                            if (curItem.SystemID == curSystemItem.Id && Global.FullMeetRoomRequired(curItem, thisProject) == false)
+                            if (Global.FullMeetRoomRequired(curItem, thisProject) == false)
                             {
                                 // Any answer but Yes switches to indoor-first selection, refreshes
                                 // the display and help messages, and stays open without saving;
@@ -1818,7 +1817,7 @@ namespace DRARATO
             DRARATO.MyPipingBLL.PipingBLL pipingBll = new DRARATO.MyPipingBLL.PipingBLL(thisProject);
             decimal revisedFactor = 1m;
             bool ishigher = curSystemItem.PipingPositionType != PipingPositionType.LowerThanCommon;
-            revisedFactor = pipingBll.GetPipeLengthFactor(curSystemItem, condition);
+            revisedFactor = Convert.ToDecimal(pipingBll.GetPipeLengthFactor(curSystemItem, condition));
             curSystemItem.PipingLengthFactor = Convert.ToDouble(revisedFactor);
 
             return revisedFactor;
@@ -2364,8 +2363,8 @@ namespace DRARATO
                         {
                             if (type.Equals("Enter")) listRISelected.Remove(ri);
                             else listRISelected.Add(ri);
-                            return false;
                         }
+                        return false;
                     }
                 }
                 // "Enter" appends partners to the selection; "Back" detaches them and returns them

@@ -5,6 +5,7 @@
  * DRARATO.Model.SystemSetting.UserSetting; both are this class.
  */
 using DRARATO.Model;
+using QuaveTra.Utility;
 
 namespace DRARATO.Model.SystemSetting
 {
@@ -25,10 +26,10 @@ namespace DRARATO.Model.SystemSetting
     /// </summary>
     public class UnitsSetting
     {
-        public string settingPOWER = "kW";
-        public string settingTEMPERATURE = "°C";
-        public string settingLENGTH = "m";
-        public string settingWaterFlowRate = "m³/h";
+        public string settingPOWER = Unit.ut_Capacity_kw;
+        public string settingTEMPERATURE = Unit.ut_Temperature_c;
+        public string settingLENGTH = Unit.ut_Size_m;
+        public string settingWaterFlowRate = Unit.ut_WaterFlowRate_m3h;
     }
 
     /// <summary>

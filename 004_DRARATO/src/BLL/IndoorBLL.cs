@@ -1,0 +1,57 @@
+/*
+ * Indoor units of the catalogue (Indoor.xml) for one brand and sub-region. The catalogue's
+ * column UnitType is the unit's Type.
+ */
+using System;
+using System.Data;
+using System.Linq;
+using DRARATO.DAL;
+using DRARATO.Model;
+
+namespace DRARATO.BLL
+{
+    public class IndoorBLL
+    {
+        private const string File = "Indoor.xml";
+
+        private string _subRegionCode;
+        private string _brandCode;
+
+        public IndoorBLL(string subRegionCode, string brandCode)
+        {
+            this._subRegionCode = subRegionCode;
+            this._brandCode = brandCode;
+        }
+
+        /// <summary>
+        /// The fresh-air unit of the given type, product type and series, found by its full
+        /// model or, when byBrandModel is set, by its model name under the brand (Model_Jalrarel
+        /// for brand "Y", else Model_Draviria). UniqueOutdoorName lists the outdoor model names
+        /// it connects to one to one, separated by '/'. Null when there is none.
+        /// </summary>
+        public Indoor GetFreshAirItem(string model, string type, bool byBrandModel, string productType, string series)
+        {
+            string modelColumn = !byBrandModel ? "ModelFull" : _brandCode == "Y" ? "Model_Jalrarel" : "Model_Draviria";
+            DataRow dr = CatalogueData.Rows(File, "Indoor", r =>
+                CatalogueData.Text(r, "BrandCode") == _brandCode && CatalogueData.Text(r, "RegionCode") == _subRegionCode
+                && CatalogueData.Text(r, modelColumn) == model && CatalogueData.Text(r, "UnitType") == type
+                && CatalogueData.Text(r, "ProductType") == productType && CatalogueData.Text(r, "Series") == series).FirstOrDefault();
+            if (dr == null) return null;
+            Indoor item = new Indoor();
+            item.ModelFull = CatalogueData.Text(dr, "ModelFull");
+            item.Model_Draviria = CatalogueData.Text(dr, "Model_Draviria");
+            item.Model_Jalrarel = CatalogueData.Text(dr, "Model_Jalrarel");
+            item.Series = CatalogueData.Text(dr, "Series");
+            item.ProductType = CatalogueData.Text(dr, "ProductType");
+            item.Type = CatalogueData.Text(dr, "UnitType");
+            item.UniqueOutdoorName = CatalogueData.Text(dr, "UniqueOutdoorName");
+            item.Flag = CatalogueData.Text(dr, "Flag") == string.Empty ? IndoorType.Indoor : (IndoorType)Enum.Parse(typeof(IndoorType), CatalogueData.Text(dr, "Flag"));
+            item.Horsepower = CatalogueData.Number(dr, "Horsepower");
+            item.CoolingCapacity = CatalogueData.Number(dr, "CoolingCapacity");
+            item.HeatingCapacity = CatalogueData.Number(dr, "HeatingCapacity");
+            item.LiquidPipe = CatalogueData.Text(dr, "LiquidPipe");
+            item.GasPipe = CatalogueData.Text(dr, "GasPipe");
+            return item;
+        }
+    }
+}

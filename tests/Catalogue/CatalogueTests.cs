@@ -133,5 +133,21 @@ namespace Tests.Catalogue
             Assert.Equal("DEV-10.0", ahu.AHUKitList[0].ExvBoxList.Single().Model);
             Assert.Null(ahuBll.GetAHUItem(FSNS, "DRA100FSNSDXKQ", "Commercial VRF HP", "AHU", Centrifugal));
         }
+        [Fact]
+        public void ProjectSystemsAreNumberedOnAndReleasingASystemFreesItsUnits()
+        {
+            Project p = NewProject();
+            var bll = new ProjectBLL(p);
+            Assert.Equal(1, bll.GetNextSystemNo());
+            bll.AddSystemVRF(new SystemVRF(4) { Id = "S4" });
+            Assert.Equal(5, bll.GetNextSystemNo());
+            p.RoomIndoorList.AddRange(new[] { Unit(FSNS, "S4"), Unit(FSNS, "S4"), Unit(FSNS, "S2") });
+            Assert.Equal(2, bll.GetSelectedIndoorBySystem("S4").Count);
+            bll.RemoveIndoorListFromSystem("S4");
+            Assert.Empty(bll.GetSelectedIndoorBySystem("S4"));
+            Assert.Equal("S2", p.RoomIndoorList[2].SystemID);
+            Assert.Equal(0.87, bll.CalculateRH(7, 6, 0), 2);
+            Assert.False(ProjectBLL.IsSupportedUniversalSelection(p));
+        }
     }
 }

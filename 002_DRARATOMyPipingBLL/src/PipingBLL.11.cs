@@ -333,7 +333,7 @@ namespace DRARATO.MyPipingBLL
             // Adds every node visited by EachNode from node that is a MyNodeCH, MyNodeMultiCH,
             // MyNodeIn or MyNodeAHU to list, keeping visit order; list is appended to, not
             // cleared.
-            this.EachNode(node, n =>
+            EachNode(node, n =>
             {
                 if (n is MyNodeCH)
                 {

@@ -63,7 +63,7 @@ namespace DRARATO.MyPipingBLL
                 // Walks the saved tree from its root with no parent; each node is tested in order
                 // YP, CH, multi CH, so a node matching an earlier test never reaches the later
                 // ones, and any other node type adds nothing.
-                EachNodeBase(tempOut, null, false, (node, parent, nodeHits) =>
+                EachNodeBase<tmpMyNode>(tempOut, null, false, (node, parent, nodeHits) =>
                 {
                     //（2）	分歧部件 => BranchKit(YP,CH)
                     if (node is tmpMyNodeYP)
@@ -88,7 +88,7 @@ namespace DRARATO.MyPipingBLL
 
                     // Returns false for every node, whether or not a row was added.
                     return false;
-                });
+                }, false);
             }
 
             return tb;

@@ -706,7 +706,7 @@ namespace DRARATO.MyPipingBLL
         {
             // Walks every node under the outdoor node and passes each indoor node to the
             // single-node overload.
-            this.EachNode(nodeOut, delegate(MyNode node)
+            EachNode(nodeOut, delegate(MyNode node)
             {
                 if (!(node is MyNodeIn))
                     return;

@@ -34,7 +34,7 @@ namespace DRARATO.MyPipingBLL
             if (nodeOut != null)
             {
                 //0 Initial
-                this.EachNode( nodeOut, (node) =>
+                EachNode( nodeOut, (node) =>
                 {
                     node.NeedSizeUP = false;
                 }
@@ -61,7 +61,7 @@ namespace DRARATO.MyPipingBLL
                 // outdoor node itself is not visited because the walk starts at its child.
                 if (sysItem.MaxCHBoxHighDiffLength > H1H2Length || sysItem.MaxIndoorHeightDifferenceLength > H1H2Length)
                 {
-                    this.EachNode(nodeOut.ChildNode,
+                    EachNode(nodeOut.ChildNode,
                         (node) =>
                         {
                             // The return leaves only this callback, so the first branch is not

@@ -382,7 +382,7 @@ namespace DRARATO.MyPipingBLL
                 // maximum of 2: the third YP on a path, if it is a main branch, fails with
                 // _3RD_MAIN_BRANCH. When the maximum is neither 2 nor 3, the path is coloured but
                 // the walk continues without an error.
-                if (this.IsMainBranch(nodeYP)
+                if (IsMainBranch(nodeYP)
                     && branchLevel > mainBranchMaxLevel)
                 {
                     utilPiping.setDownwardLinkPathColor(nodeYP, utilPiping.colorWarning);  
@@ -512,12 +512,12 @@ namespace DRARATO.MyPipingBLL
             // Only main-branch YPs are evaluated. Every path through that case returns true,
             // telling the walk to stop after the first main branch it meets. The other nodes
             // return false so the walk goes on.
-            this.EachNode(sysItem.MyPipingNodeOut, delegate(MyNode node)
+            EachNode(sysItem.MyPipingNodeOut, delegate(MyNode node)
             {
                 if (node is MyNodeYP)
                 {
                     MyNodeYP nodeYP = node as MyNodeYP;
-                    if (!this.IsMainBranch(nodeYP))
+                    if (!IsMainBranch(nodeYP))
                         return false;
                     int count = this.GetMainBranchCount(nodeYP);
                     // The static limit is reset for each evaluation and set again only when an

@@ -21,13 +21,6 @@ namespace DRARATO.MyPipingBLL
 {
     public partial class PipingBLL
     {
-        /// <summary>
-        /// Source of ListPipeSize, the parallel ListOilLength and the factor lookup. GetOilLength,
-        /// GetPipeLengthFactor and GatherPipeSpec all dereference it, so it must be assigned before
-        /// they are called.
-        /// </summary>
-        private PipingDAL _dal;
-
         #region 查询连接列表（节点的上游或下游数据链表）
         /// <summary>
         /// 查询连接列表（节点的上游或下游数据链表）

@@ -531,7 +531,7 @@ namespace DRARATO.MyPipingBLL
             List<RoomIndoor> indoors = thisProject.RoomIndoorList.FindAll(r => r.SystemID == sysItem.Id);
             bool notFound = false;
 
-            this.EachNode(nodeOut, node =>
+            EachNode(nodeOut, node =>
             {
                 INodeInLike nodeIn = node as INodeInLike;
                 if (nodeIn != null)
@@ -644,13 +644,13 @@ namespace DRARATO.MyPipingBLL
         {
             PipingErrors err = PipingErrors.OK;
 
-            this.EachNode(sysItem.MyPipingNodeOut, node1 =>
+            EachNode(sysItem.MyPipingNodeOut, node1 =>
                 {
                     if (node1 is MyNodeMultiCH)
                     {
                         int count = 0;
                                                 
-                        this.EachNode(node1, node =>
+                        EachNode(node1, node =>
                         {
                             if (node is MyNodeIn && (node.Model.Contains("96") || node.Model.Contains("200")))
                             {

@@ -1,0 +1,525 @@
+/*
+ * Helpers of the piping diagram: makes the nodes of the tree (outdoor unit, branch kits, CH
+ * boxes, indoor units, the node group of an AHU), gives the anchor points of a node's box, places
+ * a child next to its parent for each layout, and holds the colours and the text font the diagram
+ * uses (the colours can be changed by the user and are saved with the tree).
+ */
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using Lassalle.Flow;
+using DRARATO.MyPipingBLL;
+
+namespace DRARATO.Model
+{
+    public class UtilPiping
+    {
+        // Gaps between a parent and a child on the diagram.
+        private const float gapX = 60f;
+        private const float gapY = 40f;
+        private const float stepX = 140f;
+
+        public Color colorWarning = Color.Red;
+        public Color colorDefault;
+        public Color colorTransparent = Color.Transparent;
+        public Color colorYP;
+        public Color colorText;
+        public Color colorNodeBg;
+        public Color colorCompleted = Color.Green;
+        public Color colorUncompleted = Color.Orange;
+        public Color color_piping_2pipe = Color.Blue;
+        public Color color_piping_2pipe_lowgas = Color.DeepSkyBlue;
+        public Color color_piping_3pipe = Color.DarkViolet;
+        public Font textFont_piping = new Font("Arial", 8f);
+
+        public UtilPiping()
+        {
+            ResetColors();
+        }
+
+        /// <summary>
+        /// Back to the default pipe, text, branch kit and node background colours.
+        /// </summary>
+        public void ResetColors()
+        {
+            colorDefault = Color.Blue;
+            colorText = Color.Black;
+            colorYP = Color.Blue;
+            colorNodeBg = Color.White;
+        }
+
+        #region Nodes
+
+        public MyNodeOut createNodeOut()
+        {
+            MyNodeOut node = new MyNodeOut();
+            initNode(node, new SizeF(100, 80));
+            return node;
+        }
+
+        public MyNodeIn createNodeIn(RoomIndoor ri)
+        {
+            MyNodeIn node = new MyNodeIn();
+            node.RoomIndoorItem = ri;
+            initNode(node, new SizeF(80, 50));
+            return node;
+        }
+
+        /// <summary>
+        /// A branch kit, or a header kit (MyNodeCP) when isCP.
+        /// </summary>
+        public MyNodeYP createNodeYP(bool isCP)
+        {
+            MyNodeYP node = isCP ? new MyNodeCP() : new MyNodeYP(false);
+            initNodeYP(node);
+            return node;
+        }
+
+        public MyNodeRYP createNodeRYP()
+        {
+            MyNodeRYP node = new MyNodeRYP();
+            initNodeYP(node);
+            return node;
+        }
+
+        /// <summary>
+        /// A CH box with n (may be null) as its child.
+        /// </summary>
+        public MyNodeCH createNodeCHbox(MyNode n)
+        {
+            MyNodeCH node = new MyNodeCH();
+            initNode(node, new SizeF(40, 30));
+            node.SetChildNode(n, 1);
+            return node;
+        }
+
+        public MyNodeMultiCH createNodeMultiCHbox()
+        {
+            MyNodeMultiCH node = new MyNodeMultiCH();
+            initNode(node, new SizeF(40, 60));
+            return node;
+        }
+
+        public MyNodeExvBox createNodeEXV()
+        {
+            MyNodeExvBox node = new MyNodeExvBox();
+            initNode(node, new SizeF(40, 30));
+            return node;
+        }
+
+        public MyNodeAHU createNodeAHU()
+        {
+            MyNodeAHU node = new MyNodeAHU();
+            initNode(node, new SizeF(80, 60));
+            return node;
+        }
+
+        /// <summary>
+        /// The nodes of one AHU: an EXV box for each EXV box of each of its DX kits, all feeding
+        /// the one AHU node; several boxes are joined by a chain of branch kits. Returns the head
+        /// of the group (the AHU node itself when the unit has no DX kit).
+        /// </summary>
+        public MyNode CreateAHUGroup(RoomIndoor ri, bool isHR)
+        {
+            MyNodeAHU nodeAHU = createNodeAHU();
+            nodeAHU.RoomIndoorItem = ri;
+            AHU ahu = ri.IndoorItem as AHU;
+            if (ahu != null)
+            {
+                nodeAHU.Model = ahu.DisplayModel;
+                nodeAHU.CoolingCapacity = ahu.CoolingCapacity;
+                nodeAHU.HeatingCapacity = ahu.HeatingCapacity;
+                nodeAHU.Horsepower = ahu.Horsepower;
+            }
+
+            List<MyNodeExvBox> boxes = new List<MyNodeExvBox>();
+            if (ahu != null && ahu.AHUKitList != null)
+            {
+                for (int k = 0; k < ahu.AHUKitList.Count; k++)
+                {
+                    AHU_Kit kit = ahu.AHUKitList[k];
+                    if (kit.ExvBoxList == null) continue;
+                    for (int e = 0; e < kit.ExvBoxList.Count; e++)
+                    {
+                        MyNodeExvBox box = createNodeEXV();
+                        box.RoomIndoorItem = ri;
+                        box.DxKitIndex = k;
+                        box.ExvIndex = e;
+                        box.Model = kit.ExvBoxList[e].Model;
+                        box.InAHUGroup = true;
+                        box.AddChildNode(nodeAHU, 1);
+                        boxes.Add(box);
+                    }
+                }
+            }
+            if (boxes.Count == 0)
+            {
+                return nodeAHU;
+            }
+            nodeAHU.InAHUGroup = true;
+
+            MyNode head = boxes[boxes.Count - 1];
+            for (int i = boxes.Count - 2; i >= 0; i--)
+            {
+                MyNodeYP yp = createNodeYP(false);
+                yp.InAHUGroup = true;
+                yp.InDxKit = true;
+                yp.AddChildNode(boxes[i], 1);
+                yp.AddChildNode(head, 1);
+                head = yp;
+            }
+            (head as IAHUGroupMember).IsAHUGroupHead = true;
+            return head;
+        }
+
+        private void initNode(MyNode node, SizeF size)
+        {
+            node.Size = size;
+            node.FillColor = colorNodeBg;
+            node.DrawColor = colorDefault;
+            node.TextColor = colorText;
+        }
+
+        private void initNodeYP(MyNodeYP node)
+        {
+            node.Size = new SizeF(10, 10);
+            node.FillColor = colorYP;
+            node.DrawColor = colorYP;
+            node.TextColor = colorText;
+            node.Shape = new Shape(ShapeStyle.Ellipse);
+        }
+
+        #endregion
+
+        #region Anchor points
+
+        public PointF getCenterPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width / 2, n.Location.Y + n.Size.Height / 2);
+        }
+
+        public PointF getLeftCenterPointF(Node n)
+        {
+            return new PointF(n.Location.X, n.Location.Y + n.Size.Height / 2);
+        }
+
+        public PointF getRightCenterPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width, n.Location.Y + n.Size.Height / 2);
+        }
+
+        public PointF getTopCenterPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width / 2, n.Location.Y);
+        }
+
+        public PointF getBottomCenterPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width / 2, n.Location.Y + n.Size.Height);
+        }
+
+        public PointF getLeftBottomPointF(Node n)
+        {
+            return new PointF(n.Location.X, n.Location.Y + n.Size.Height);
+        }
+
+        public PointF getRightBottomPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width, n.Location.Y + n.Size.Height);
+        }
+
+        public PointF getRightTopPointF(Node n)
+        {
+            return new PointF(n.Location.X + n.Size.Width, n.Location.Y);
+        }
+
+        #endregion
+
+        #region Layout
+
+        /// <summary>
+        /// Place of node under parent in the normal layout. Vertical: the chain of branch kits runs
+        /// down, everything else hangs to the right, each leaf below the lowest one so far (maxY).
+        /// Horizontal: the chain runs right, the other nodes hang below, the n-th child of a kit
+        /// stepped right. minX is lowered to the node's left edge.
+        /// </summary>
+        public PointF GetLocationChild(MyNode parent, MyNode node, bool vertical, ref float minX, ref float maxY)
+        {
+            PointF pc = getCenterPointF(parent);
+            SizeF s = node.Size;
+            int index = parent is MyNodeParental ? Math.Max(0, (parent as MyNodeParental).GetChildIndex(node)) : 0;
+            bool isChain = node is MyNodeYP && !(parent is MyNodeExvBox);
+            bool manyChildren = parent is MyNodeYP || parent is MyNodeMultiCH;
+            PointF pt;
+            if (vertical)
+            {
+                if (isChain)
+                {
+                    float x = parent is MyNodeOut ? parent.Location.X : pc.X - s.Width / 2;
+                    float y = Math.Max(maxY, parent.Location.Y + parent.Size.Height) + gapY;
+                    pt = new PointF(x, y);
+                }
+                else
+                {
+                    float x = parent.Location.X + parent.Size.Width + gapX;
+                    float y = pc.Y - s.Height / 2;
+                    if (manyChildren && index > 0)
+                    {
+                        y = Math.Max(y, maxY + s.Height / 2 + gapY / 2);
+                    }
+                    pt = new PointF(x, y);
+                }
+            }
+            else
+            {
+                if (isChain)
+                {
+                    float x = (parent is MyNodeOut ? parent.Location.X : pc.X) + stepX * index;
+                    float y = parent is MyNodeOut ? parent.Location.Y + parent.Size.Height + gapY : pc.Y - s.Height / 2;
+                    pt = new PointF(x, y);
+                }
+                else
+                {
+                    float x = (parent is MyNodeOut ? parent.Location.X : pc.X) + 20 + (manyChildren ? stepX * index : 0);
+                    float y = parent.Location.Y + parent.Size.Height + gapY;
+                    pt = new PointF(x, y);
+                }
+            }
+            if (minX <= 0 || pt.X < minX)
+            {
+                minX = pt.X;
+            }
+            return pt;
+        }
+
+        /// <summary>
+        /// Binary tree layout, vertical: the node goes right of its parent and below maxY (the
+        /// lowest centre so far).
+        /// </summary>
+        public PointF GetBinaryTreeNodeLocationVertical(MyNode parent, MyNode node, float maxY)
+        {
+            float x = parent.Location.X + parent.Size.Width + gapX;
+            float y = node is MyNodeYP ? maxY + gapY / 2 : maxY + gapY;
+            return new PointF(x, y - node.Size.Height / 2);
+        }
+
+        /// <summary>
+        /// Binary tree layout, horizontal: the node goes below its parent and right of maxX (the
+        /// rightmost centre so far).
+        /// </summary>
+        public PointF GetBinaryTreeNodeLocationHorizontal(MyNode parent, MyNode node, float maxX)
+        {
+            float x = maxX + (node is MyNodeYP ? gapX / 2 : gapX);
+            float y = parent.Location.Y + parent.Size.Height + gapY;
+            return new PointF(x - node.Size.Width / 2, y);
+        }
+
+        /// <summary>
+        /// Symmetric layout, vertical: the node sits at minXY across (forward: right of it,
+        /// otherwise left), below its parent; parallelOffset is the room it takes along the run.
+        /// </summary>
+        public PointF GetSymmetriesLayoutNodeLocationVertical(MyNode parent, MyNode node, bool forward, float minXY, out float parallelOffset)
+        {
+            PointF pc = getCenterPointF(parent);
+            float x = forward ? Math.Max(minXY, pc.X + gapX) : Math.Max(5, pc.X - gapX - node.Size.Width);
+            float y = parent.Location.Y + parent.Size.Height + gapY / 2;
+            parallelOffset = node.Size.Height + gapY / 2;
+            return new PointF(x, y);
+        }
+
+        /// <summary>
+        /// Symmetric layout, horizontal: the node sits at minXY down (forward: below, otherwise
+        /// above), right of its parent; parallelOffset is the room it takes along the run.
+        /// </summary>
+        public PointF GetSymmetriesLayoutNodeLocationHorizontal(MyNode parent, MyNode node, bool forward, float minXY, out float parallelOffset)
+        {
+            PointF pc = getCenterPointF(parent);
+            float x = parent.Location.X + parent.Size.Width + gapX / 2;
+            float y = forward ? Math.Max(minXY, pc.Y + gapY) : Math.Max(5, pc.Y - gapY - node.Size.Height);
+            parallelOffset = node.Size.Width + gapX / 2;
+            return new PointF(x, y);
+        }
+
+        /// <summary>
+        /// Schema A layout, vertical: the node goes to one side of its parent (right when right),
+        /// below the lowest node of that side so far (maxPosition, updated).
+        /// </summary>
+        public PointF GetSchemaALayoutNodeLocationVertical(MyNode parent, MyNode node, bool right, float minX, ref float maxPosition, out float parallelOffset)
+        {
+            PointF pc = getCenterPointF(parent);
+            float x = right ? Math.Max(minX, parent.Location.X + parent.Size.Width + gapX) : Math.Max(5, parent.Location.X - gapX - node.Size.Width);
+            float y = Math.Max(pc.Y - node.Size.Height / 2, maxPosition + gapY / 2);
+            maxPosition = y + node.Size.Height;
+            parallelOffset = node.Size.Height + gapY / 2;
+            return new PointF(x, y);
+        }
+
+        /// <summary>
+        /// Schema A layout, horizontal: the node goes below (down) or above its parent, right of
+        /// the rightmost node of that side so far (maxPosition, updated).
+        /// </summary>
+        public PointF GetSchemaALayoutNodeLocationHorizontal(MyNode parent, MyNode node, bool down, float minY, ref float maxPosition, out float parallelOffset)
+        {
+            PointF pc = getCenterPointF(parent);
+            float x = Math.Max(pc.X - node.Size.Width / 2, maxPosition + gapX / 2);
+            float y = down ? Math.Max(minY, parent.Location.Y + parent.Size.Height + gapY) : Math.Max(5, parent.Location.Y - gapY - node.Size.Height);
+            maxPosition = x + node.Size.Width;
+            parallelOffset = node.Size.Width + gapX / 2;
+            return new PointF(x, y);
+        }
+
+        /// <summary>
+        /// The outdoor units a (combined) outdoor unit is made of; the catalogue holds each
+        /// outdoor unit as one unit.
+        /// </summary>
+        public List<Outdoor> getCombinatedODUList(Outdoor o, string brandCode)
+        {
+            return new List<Outdoor> { o };
+        }
+
+        #endregion
+
+        #region Colours
+
+        /// <summary>
+        /// Normal look of a node: branch kits filled with the kit colour, others outlined with the
+        /// pipe colour.
+        /// </summary>
+        public void setItemDefault(Node n)
+        {
+            if (n is MyNodeYP)
+            {
+                n.FillColor = colorYP;
+                n.DrawColor = colorYP;
+            }
+            else
+            {
+                n.DrawColor = colorDefault;
+            }
+        }
+
+        /// <summary>
+        /// Marks a node in the warning colour.
+        /// </summary>
+        public void setItemWarning(Node n)
+        {
+            if (n is MyNodeYP)
+            {
+                n.FillColor = colorWarning;
+            }
+            n.DrawColor = colorWarning;
+        }
+
+        /// <summary>
+        /// Nothing to undo: the diagram draws no hover marks.
+        /// </summary>
+        public void cancelItemHover(Node n)
+        {
+        }
+
+        /// <summary>
+        /// True when b is a (or lies in a's subtree).
+        /// </summary>
+        public bool isContain(Node a, Node b)
+        {
+            if (a == b)
+            {
+                return true;
+            }
+            MyNodeParental p = a as MyNodeParental;
+            if (p == null)
+            {
+                return false;
+            }
+            foreach (MyNode child in p.GetChildNodes(null))
+            {
+                if (isContain(child, b))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Colours the links of a chain (the whole chain).
+        /// </summary>
+        public void setLinkPathColor(LinkChain chain, Color c, bool isHR = false)
+        {
+            for (LinkChain lc = chain == null ? null : chain.First; lc != null; lc = lc.Next)
+            {
+                if (lc.Link != null)
+                {
+                    lc.Link.DrawColor = c;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Colours the path from node up to the outdoor unit (through first parents).
+        /// </summary>
+        public void setLinkPathColor(MyNode node, Color c, bool isHR = false)
+        {
+            setUpwardToNodeLinPathColor(node, null, c);
+        }
+
+        public void setLinkPathColor(List<MyLink> links, Color c, bool isHR = false)
+        {
+            if (links == null)
+            {
+                return;
+            }
+            foreach (MyLink link in links)
+            {
+                link.DrawColor = c;
+            }
+        }
+
+        /// <summary>
+        /// Colours every link below node.
+        /// </summary>
+        public void setDownwardLinkPathColor(MyNode node, Color c, bool isHR = false)
+        {
+            MyNodeParental p = node as MyNodeParental;
+            if (p == null)
+            {
+                return;
+            }
+            foreach (MyLink link in p.MyOutLinks)
+            {
+                link.DrawColor = c;
+            }
+            foreach (MyNode child in p.GetChildNodes(null))
+            {
+                if (child.IsFirstParent(p))
+                {
+                    setDownwardLinkPathColor(child, c, isHR);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Colours the links from node up through first parents until the node to (exclusive)
+        /// or the root.
+        /// </summary>
+        public void setUpwardToNodeLinPathColor(MyNode from, MyNode to, Color c)
+        {
+            MyNode node = from;
+            while (node != null && node != to)
+            {
+                MyNode parent = node.FirstParentNode;
+                if (parent == null)
+                {
+                    break;
+                }
+                foreach (MyLink link in node.GetInlinks(parent))
+                {
+                    link.DrawColor = c;
+                }
+                node = parent;
+            }
+        }
+
+        #endregion
+    }
+}

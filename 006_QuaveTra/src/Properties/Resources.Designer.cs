@@ -587,6 +587,60 @@ namespace QuaveTra.Properties {
             }
         }
         
+        internal static string CONFIRM_TOLERANCE_DE {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_DE", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_EN {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_EN", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_FR {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_FR", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_IT {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_IT", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_PT_BR {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_PT_BR", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_SP {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_SP", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_TK {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_TK", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_ZH {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_ZH", resourceCulture);
+            }
+        }
+        
+        internal static string CONFIRM_TOLERANCE_ZHT {
+            get {
+                return ResourceManager.GetString("CONFIRM_TOLERANCE_ZHT", resourceCulture);
+            }
+        }
+        
         internal static string ERR_FAILED_DE {
             get {
                 return ResourceManager.GetString("ERR_FAILED_DE", resourceCulture);

@@ -17,5 +17,13 @@ namespace QuaveTra.UI
         /// 2:只读
         /// </summary>
         READONLY = 2,
+        /// <summary>
+        /// 0:新规（JCForm.JCFormMode 用）
+        /// </summary>
+        JCAdd = NEW,
+        /// <summary>
+        /// 1:更新（JCForm.JCFormMode 用）
+        /// </summary>
+        JCEdit = EDIT,
     }
 }

@@ -19,9 +19,6 @@ namespace QuaveTra.UI
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            Padding = new Padding(12);
 
             Label lblMsg = new Label { Name = "lblMsg", Text = msg, AutoSize = true, MaximumSize = new Size(420, 0), Location = new Point(60, 16) };
             PictureBox picIcon = new PictureBox { Name = "picIcon", Location = new Point(16, 12), Size = new Size(32, 32), Image = IconOf(icon) };
@@ -40,6 +37,9 @@ namespace QuaveTra.UI
                 case MessageBoxButtons.AbortRetryIgnore: AddButtons(DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore); break;
                 default: AddButtons(DialogResult.OK); break;
             }
+            // Sized from the message and the button row.
+            ClientSize = new Size(pnlButtons.Left + Math.Max(pnlButtons.MinimumSize.Width, pnlButtons.PreferredSize.Width) + 16,
+                pnlButtons.Top + pnlButtons.PreferredSize.Height + 12);
         }
 
         /// <summary>Gives the focus to the Cancel button when it is set to true.</summary>

@@ -413,6 +413,27 @@ namespace QuaveTra.UI
             }
         }
         /// <summary>
+        /// Confirmation about the system capacity tolerance, read from the CONFIRM_TOLERANCE
+        /// resources.
+        /// </summary>
+        public static string CONFIRM_TOLERANCE
+        {
+            get
+            {
+                dic["en-US"] = Properties.Resources.CONFIRM_TOLERANCE_EN;
+                dic["zh-CN"] = Properties.Resources.CONFIRM_TOLERANCE_ZH;
+                dic["fr-FR"] = Properties.Resources.CONFIRM_TOLERANCE_FR;
+                dic["es-ES"] = Properties.Resources.CONFIRM_TOLERANCE_SP;
+                dic["tr-TR"] = Properties.Resources.CONFIRM_TOLERANCE_TK;
+                dic["de-DE"] = Properties.Resources.CONFIRM_TOLERANCE_DE;
+                dic["it-IT"] = Properties.Resources.CONFIRM_TOLERANCE_IT;
+                dic["pt-BR"] = Properties.Resources.CONFIRM_TOLERANCE_PT_BR;
+                dic["zh-CHT"] = Properties.Resources.CONFIRM_TOLERANCE_ZHT;
+
+                return GetMsg();
+            }
+        }
+        /// <summary>
         /// Reads the INFO_CALLLANGUAGE resource family through the same fill-then-read path.
         /// </summary>
         public static string INFO_CALLLANGUAGE

@@ -22,6 +22,7 @@ namespace QuaveTra.Validation
         HALFWIDTH = 4,
         REGULAREXP = 5,
         DIGITAL = 6,
-        MONEY = 7
+        MONEY = 7,
+        DOUBLE = 8
     }
 }

@@ -1,0 +1,23 @@
+/*
+ * A button of the screens.
+ */
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace QuaveTra.UI
+{
+    public class JCButton : Button
+    {
+        public JCButton()
+        {
+        }
+
+        /// <summary>
+        /// Registers the control with a designer container, which disposes it with its other components.
+        /// </summary>
+        public JCButton(IContainer container)
+        {
+            container.Add(this);
+        }
+    }
+}

@@ -753,8 +753,9 @@ namespace DRARATO
                 if (!selectionBySharingRelationShip(listRITogether, "Enter")) return;
 
                 // Every list item whose unit is now selected is removed, which covers the room and
-                // group partners added above as well as the dragged items.
-                foreach (ListViewItem lvitem in lvIndoorList.Items)
+                // group partners added above as well as the dragged items. The items are walked
+                // from a copy, since removing them changes the list.
+                foreach (ListViewItem lvitem in lvIndoorList.Items.Cast<ListViewItem>().ToList())
                 {
                     RoomIndoor ROriTemp = (RoomIndoor)lvitem.Tag;
                     foreach (RoomIndoor item in listRISelected)

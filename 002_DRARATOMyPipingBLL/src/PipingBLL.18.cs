@@ -17,7 +17,6 @@ using DRARATO.BLL;
 using DRARATO.DAL;
 using DRARATO.Model;
 using Lassalle.Flow;
-using DRARATO.Model.Flow;
 using QuaveTra.Utility;
 
 namespace DRARATO.MyPipingBLL

@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using DRARATO.Model;
 using DRARATO.BLL;
@@ -34,9 +33,11 @@ namespace DRARATO.MyPipingBLL
         private bool isHitachi = false;
 
         /// <summary>
-        /// Folder of the node images ("&lt;element name&gt;.png").
+        /// Folder of the node images ("&lt;element name&gt;.png"): the configured
+        /// PipingNodeImageDirectory under the program's folder.
         /// </summary>
-        private string PipingImageDir = MyConfig.PipingNodeImageDirectory;
+        private string PipingImageDir = System.Windows.Forms.Application.StartupPath
+            + System.Configuration.ConfigurationManager.AppSettings["PipingNodeImageDirectory"];
 
         /// <summary>
         /// Building images of all systems, by cache id.
@@ -217,47 +218,13 @@ namespace DRARATO.MyPipingBLL
         }
 
         /// <summary>
-        /// A rule value of a series read into T: double (a number), double[][] (rows "a,b;c,d"),
-        /// Dictionary&lt;double, double[]&gt; (entries "key:a,b;key:c"); default(T) when the
-        /// series has no such rule.
+        /// A rule value of a series as the caller's type (double[][] for combinations,
+        /// Dictionary&lt;double, double[]&gt; for the horsepower rules); default(T) when the series
+        /// has no such rule.
         /// </summary>
         public T GetDRARATO_RuleValue<T>(string series, RuleType type)
         {
-            string text = _dal.GetDRARATO_RuleValue(series, type);
-            if (string.IsNullOrEmpty(text))
-            {
-                return default(T);
-            }
-            object value = null;
-            if (typeof(T) == typeof(double))
-            {
-                value = ParseRuleNumber(text);
-            }
-            else if (typeof(T) == typeof(double[][]))
-            {
-                value = text.Split(';').Select(row => ParseRuleNumbers(row)).ToArray();
-            }
-            else if (typeof(T) == typeof(Dictionary<double, double[]>))
-            {
-                Dictionary<double, double[]> dict = new Dictionary<double, double[]>();
-                foreach (string entry in text.Split(';'))
-                {
-                    string[] parts = entry.Split(':');
-                    dict[ParseRuleNumber(parts[0])] = ParseRuleNumbers(parts[1]);
-                }
-                value = dict;
-            }
-            return (T)value;
-        }
-
-        private static double ParseRuleNumber(string text)
-        {
-            return double.Parse(text.Trim(), CultureInfo.InvariantCulture);
-        }
-
-        private static double[] ParseRuleNumbers(string text)
-        {
-            return text.Split(',').Select(ParseRuleNumber).ToArray();
+            return _dal.GetDRARATO_RuleValue<T>(series, type);
         }
     }
 }

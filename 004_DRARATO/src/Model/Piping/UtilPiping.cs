@@ -256,16 +256,17 @@ namespace DRARATO.Model
                 if (isChain)
                 {
                     float x = parent is MyNodeOut ? parent.Location.X : pc.X - s.Width / 2;
-                    float y = Math.Max(maxY, parent.Location.Y + parent.Size.Height) + gapY;
+                    float y = Math.Max(maxY + gapY * 3, parent.Location.Y + parent.Size.Height + gapY);
                     pt = new PointF(x, y);
                 }
                 else
                 {
-                    float x = parent.Location.X + parent.Size.Width + gapX;
+                    float x = parent.Location.X + parent.Size.Width + gapX * 2;
                     float y = pc.Y - s.Height / 2;
                     if (manyChildren && index > 0)
                     {
-                        y = Math.Max(y, maxY + s.Height / 2 + gapY / 2);
+                        // Room for the texts below the unit above and above this one.
+                        y = Math.Max(y, maxY + s.Height / 2 + gapY * 2.5f);
                     }
                     pt = new PointF(x, y);
                 }
@@ -281,7 +282,7 @@ namespace DRARATO.Model
                 else
                 {
                     float x = (parent is MyNodeOut ? parent.Location.X : pc.X) + 20 + (manyChildren ? stepX * index : 0);
-                    float y = parent.Location.Y + parent.Size.Height + gapY;
+                    float y = parent.Location.Y + parent.Size.Height + gapY * 2;
                     pt = new PointF(x, y);
                 }
             }

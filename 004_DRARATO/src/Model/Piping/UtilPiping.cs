@@ -300,7 +300,7 @@ namespace DRARATO.Model
         public PointF GetBinaryTreeNodeLocationVertical(MyNode parent, MyNode node, float maxY)
         {
             float x = parent.Location.X + parent.Size.Width + gapX;
-            float y = node is MyNodeYP ? maxY + gapY / 2 : maxY + gapY;
+            float y = node is MyNodeYP ? maxY + gapY / 2 : maxY + gapY * 3;
             return new PointF(x, y - node.Size.Height / 2);
         }
 
@@ -310,8 +310,8 @@ namespace DRARATO.Model
         /// </summary>
         public PointF GetBinaryTreeNodeLocationHorizontal(MyNode parent, MyNode node, float maxX)
         {
-            float x = maxX + (node is MyNodeYP ? gapX / 2 : gapX);
-            float y = parent.Location.Y + parent.Size.Height + gapY;
+            float x = maxX + (node is MyNodeYP ? gapX / 2 : stepX);
+            float y = parent.Location.Y + parent.Size.Height + (node is MyNodeYP ? gapY : gapY * 2);
             return new PointF(x - node.Size.Width / 2, y);
         }
 

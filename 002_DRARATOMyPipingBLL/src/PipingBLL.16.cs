@@ -462,6 +462,7 @@ namespace DRARATO.MyPipingBLL
                 targetNode = utilPiping.createNodeYP(false);
                 AppendNodeForSchemaA(isHR, targetNode, indoors_1, 0);
                 AppendNodeForSchemaA(isHR, targetNode, indoors_2, 0);
+                indoorIndex = indoorCount;
             }
             else
             {

@@ -100,6 +100,18 @@ namespace Tests.Piping
         }
 
         [Fact]
+        public void TheSchemaATreeSplitsTheUnitsInTwoAndHoldsEachOnce()
+        {
+            sys.PipingLayoutType = PipingLayoutTypes.SchemaA;
+            bll.CreatePipingNodeStructure(sys);
+            MyNodeYP first = (MyNodeYP)sys.MyPipingNodeOut.ChildNode;
+            Assert.Equal(2, first.ChildCount);
+            var units = new List<int>();
+            PipingBLL.EachNode(sys.MyPipingNodeOut, n => { if (n is MyNodeIn) units.Add((n as MyNodeIn).RoomIndoorItem.IndoorNO); });
+            Assert.Equal(new[] { 1, 2, 3 }, units);
+        }
+
+        [Fact]
         public void SizesThePipesAndChoosesTheBranchKits()
         {
             Assert.Equal(PipingErrors.OK, Size());

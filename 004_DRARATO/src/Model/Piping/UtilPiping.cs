@@ -316,56 +316,102 @@ namespace DRARATO.Model
         }
 
         /// <summary>
-        /// Symmetric layout, vertical: the node sits at minXY across (forward: right of it,
-        /// otherwise left), below its parent; parallelOffset is the room it takes along the run.
+        /// Symmetric layout, vertical: branch kits run down a trunk (right of the outdoor unit),
+        /// the other nodes sit beside their kit, forward on the right, backward on the left.
         /// </summary>
         public PointF GetSymmetriesLayoutNodeLocationVertical(MyNode parent, MyNode node, bool forward, float minXY, out float parallelOffset)
         {
+            parallelOffset = 0;
             PointF pc = getCenterPointF(parent);
-            float x = forward ? Math.Max(minXY, pc.X + gapX) : Math.Max(5, pc.X - gapX - node.Size.Width);
-            float y = parent.Location.Y + parent.Size.Height + gapY / 2;
-            parallelOffset = node.Size.Height + gapY / 2;
-            return new PointF(x, y);
+            SizeF s = node.Size;
+            float trunk = parent is MyNodeOut ? parent.Location.X + parent.Size.Width + stepX : pc.X;
+            if (node is MyNodeYP && !(parent is MyNodeExvBox))
+            {
+                float y = parent is MyNodeOut ? parent.Location.Y + parent.Size.Height + gapY : parent.Location.Y + parent.Size.Height + gapY * 3;
+                return new PointF(trunk - s.Width / 2, y);
+            }
+            float x = forward ? trunk + gapX : Math.Max(5, trunk - gapX - s.Width);
+            return new PointF(x, pc.Y - s.Height / 2);
         }
 
         /// <summary>
-        /// Symmetric layout, horizontal: the node sits at minXY down (forward: below, otherwise
-        /// above), right of its parent; parallelOffset is the room it takes along the run.
+        /// Symmetric layout, horizontal: branch kits run right along a trunk at minXY (below the
+        /// outdoor unit), the other nodes hang below it (forward) or stand above it (backward).
         /// </summary>
         public PointF GetSymmetriesLayoutNodeLocationHorizontal(MyNode parent, MyNode node, bool forward, float minXY, out float parallelOffset)
         {
+            parallelOffset = 0;
             PointF pc = getCenterPointF(parent);
-            float x = parent.Location.X + parent.Size.Width + gapX / 2;
-            float y = forward ? Math.Max(minXY, pc.Y + gapY) : Math.Max(5, pc.Y - gapY - node.Size.Height);
-            parallelOffset = node.Size.Width + gapX / 2;
-            return new PointF(x, y);
+            SizeF s = node.Size;
+            if (node is MyNodeYP && !(parent is MyNodeExvBox))
+            {
+                float x = parent is MyNodeOut ? parent.Location.X + parent.Size.Width + gapX : pc.X + stepX;
+                return new PointF(x - s.Width / 2, minXY - s.Height / 2);
+            }
+            float y = forward ? minXY + gapY * 2 : Math.Max(5, minXY - gapY - s.Height);
+            return new PointF(pc.X + 20, y);
         }
 
         /// <summary>
-        /// Schema A layout, vertical: the node goes to one side of its parent (right when right),
-        /// below the lowest node of that side so far (maxPosition, updated).
+        /// Schema A layout, vertical: the two branches of the first kit go down two columns, one
+        /// on each side of the outdoor unit (right: the left column); in each column a node goes
+        /// below the lowest one so far (maxPosition, updated), the units beside their kit.
         /// </summary>
         public PointF GetSchemaALayoutNodeLocationVertical(MyNode parent, MyNode node, bool right, float minX, ref float maxPosition, out float parallelOffset)
         {
+            parallelOffset = 0;
             PointF pc = getCenterPointF(parent);
-            float x = right ? Math.Max(minX, parent.Location.X + parent.Size.Width + gapX) : Math.Max(5, parent.Location.X - gapX - node.Size.Width);
-            float y = Math.Max(pc.Y - node.Size.Height / 2, maxPosition + gapY / 2);
-            maxPosition = y + node.Size.Height;
-            parallelOffset = node.Size.Height + gapY / 2;
+            SizeF s = node.Size;
+            bool isKit = node is MyNodeYP && !(parent is MyNodeExvBox);
+            float x;
+            if (parent is MyNodeOut)
+            {
+                x = parent.Location.X + parent.Size.Width / 2 - s.Width / 2;
+            }
+            else if (parent.FirstParentNode is MyNodeOut && parent is MyNodeYP)
+            {
+                x = right ? minX : parent.Location.X + parent.Size.Width + stepX;
+            }
+            else
+            {
+                x = isKit ? pc.X - s.Width / 2 : parent.Location.X + parent.Size.Width + gapX;
+            }
+            if (!isKit && !(parent is MyNodeOut))
+            {
+                // The units hang below and right of their kit, clear of the line between the kits.
+                x = pc.X + 20;
+                pc.Y += gapY + s.Height / 2;
+            }
+            float y = Math.Max(pc.Y - s.Height / 2, parent is MyNodeOut ? parent.Location.Y + parent.Size.Height + gapY : maxPosition);
+            if (!isKit)
+            {
+                maxPosition = y + s.Height + gapY * 2;
+            }
             return new PointF(x, y);
         }
 
         /// <summary>
-        /// Schema A layout, horizontal: the node goes below (down) or above its parent, right of
-        /// the rightmost node of that side so far (maxPosition, updated).
+        /// Schema A layout, horizontal: the two branches of the first kit go right along two rows,
+        /// below (down) and above the trunk at minY; in each row a node goes right of the last one
+        /// so far (maxPosition, updated).
         /// </summary>
         public PointF GetSchemaALayoutNodeLocationHorizontal(MyNode parent, MyNode node, bool down, float minY, ref float maxPosition, out float parallelOffset)
         {
+            parallelOffset = 0;
             PointF pc = getCenterPointF(parent);
-            float x = Math.Max(pc.X - node.Size.Width / 2, maxPosition + gapX / 2);
-            float y = down ? Math.Max(minY, parent.Location.Y + parent.Size.Height + gapY) : Math.Max(5, parent.Location.Y - gapY - node.Size.Height);
-            maxPosition = x + node.Size.Width;
-            parallelOffset = node.Size.Width + gapX / 2;
+            SizeF s = node.Size;
+            bool isKit = node is MyNodeYP && !(parent is MyNodeExvBox);
+            float x = Math.Max(maxPosition, parent is MyNodeOut ? parent.Location.X + parent.Size.Width + stepX : pc.X + (isKit ? gapX : 20));
+            float y;
+            if (isKit)
+            {
+                y = parent is MyNodeOut || parent.FirstParentNode is MyNodeOut ? minY - s.Height / 2 : pc.Y - s.Height / 2;
+            }
+            else
+            {
+                y = down ? minY + gapY * 2 : Math.Max(5, minY - gapY - s.Height);
+                maxPosition = x + Math.Max(s.Width, stepX - gapX) + gapX;
+            }
             return new PointF(x, y);
         }
 

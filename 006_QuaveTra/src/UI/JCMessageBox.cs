@@ -20,12 +20,15 @@ namespace QuaveTra.UI
             StartPosition = FormStartPosition.CenterScreen;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
 
-            Label lblMsg = new Label { Name = "lblMsg", Text = msg, AutoSize = true, MaximumSize = new Size(420, 0), Location = new Point(60, 16) };
+            Label lblMsg = new Label { Name = "lblMsg", Text = msg, Location = new Point(60, 16) };
+            // The message wraps at 420 pixels; the label is as large as the wrapped text.
+            Size textSize = TextRenderer.MeasureText(msg ?? "", lblMsg.Font, new Size(420, int.MaxValue), TextFormatFlags.WordBreak);
+            lblMsg.Size = new Size(textSize.Width + 4, textSize.Height + 4);
             PictureBox picIcon = new PictureBox { Name = "picIcon", Location = new Point(16, 12), Size = new Size(32, 32), Image = IconOf(icon) };
             pnlButtons.FlowDirection = FlowDirection.RightToLeft;
             pnlButtons.AutoSize = true;
-            pnlButtons.Location = new Point(16, Math.Max(52, lblMsg.PreferredHeight + 28));
-            pnlButtons.MinimumSize = new Size(Math.Max(260, lblMsg.PreferredWidth + 60), 0);
+            pnlButtons.Location = new Point(16, Math.Max(52, lblMsg.Bottom + 12));
+            pnlButtons.MinimumSize = new Size(Math.Max(260, lblMsg.Right - 16), 0);
             Controls.AddRange(new Control[] { picIcon, lblMsg, pnlButtons });
 
             switch (buttons)

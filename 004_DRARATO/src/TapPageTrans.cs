@@ -118,7 +118,7 @@ namespace DRARATO
         /// 重载
         /// </summary>
         /// <param name="m"></param>
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // The base call runs first, so the native control has already filled in the rectangle
             // that is changed below.

@@ -75,6 +75,7 @@ namespace DRARATO.UI
         /// </summary>
         public ComboBoxTreeView()
         {
+            InitializeComponent();
             TreeView tv = new TreeView();
             tv.AfterSelect += new TreeViewEventHandler(treeView_AfterSelect);
             tv.DoubleClick += new EventHandler(treeView_DoubleClick);
@@ -320,7 +321,7 @@ namespace DRARATO.UI
             }
         }
 
-        protected override void WndProc(ref Message m)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // Both messages are consumed without reaching the base handler, so the native list
             // never opens; every other message passes through.

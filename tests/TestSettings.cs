@@ -1,0 +1,2 @@
+// WinForms under Mono is not safe across threads: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

@@ -75,6 +75,7 @@ namespace DRARATO.UI
         /// </summary>
         public ComboBoxTreeView()
         {
+            InitializeComponent();
             TreeView tv = new TreeView();
             tv.AfterSelect += new TreeViewEventHandler(treeView_AfterSelect);
             tv.DoubleClick += new EventHandler(treeView_DoubleClick);

@@ -33,11 +33,9 @@ namespace DRARATO.MyPipingBLL
         private bool isHitachi = false;
 
         /// <summary>
-        /// Folder of the node images ("&lt;element name&gt;.png"): the configured
-        /// PipingNodeImageDirectory under the program's folder.
+        /// Folder of the node images ("&lt;element name&gt;.png").
         /// </summary>
-        private string PipingImageDir = System.Windows.Forms.Application.StartupPath
-            + System.Configuration.ConfigurationManager.AppSettings["PipingNodeImageDirectory"];
+        private string PipingImageDir = MyConfig.PipingNodeImageDirectory;
 
         /// <summary>
         /// Building images of all systems, by cache id.

@@ -199,6 +199,9 @@ namespace Tests.Piping
             bll.drawPipelegend(false);
 
             Assert.Contains(sys.MyPipingNodeOut, flow.Nodes);
+            // Node boxes take the size of their element's image.
+            Assert.Equal(new SizeF(80, 64), sys.MyPipingNodeOut.Size);
+            Assert.Equal(new SizeF(64, 40), Indoor(1).Size);
             Assert.Equal(5, flow.Items.OfType<MyLink>().Count());
             Assert.All(flow.Items.OfType<MyLink>(), l => Assert.True(l.Points.Count >= 2));
             var texts = flow.Nodes.Select(n => n.Text).ToList();

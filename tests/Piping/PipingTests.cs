@@ -97,6 +97,9 @@ namespace Tests.Piping
             Assert.Equal(new[] { 2, 3 }, second.GetChildNodes().OfType<MyNodeIn>().Select(n => n.RoomIndoorItem.IndoorNO));
             Assert.Same(first, second.FirstParentNode);
             Assert.Same(second, Indoor(3).GetInlinks(null).Single().MyOrg);
+            // Every node has as many parents and children as its kind needs.
+            Assert.True(bll.CheckManualPipingComplete(null, nodeOut));
+            Assert.Equal(PipingErrors.OK, bll.ValidateManualPiping(sys));
         }
 
         [Fact]

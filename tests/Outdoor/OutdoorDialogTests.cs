@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DRARATO;
+using DRARATO.BLL;
+using DRARATO.Model;
+using Xunit;
+using static Tests.OutdoorSystems.OutdoorTestKit;
+
+namespace Tests.OutdoorSystems
+{
+    /// <summary>
+    /// The jobs of the outdoor-system dialog, worked through the real form.
+    /// </summary>
+    [Collection("LangType")]
+    public class OutdoorDialogTests
+    {
+        [Fact]
+        public void AddingASystemByDraggingUnitsSelectsItsOutdoorUnitAndOKStoresIt()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                Assert.Equal("-", Ctl<Label>(f, "jclblModelValue").Text);
+                DragToSystem(f, 1, 2);
+                Assert.Equal("DOU-8.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
+                Assert.Equal("63%", Ctl<Label>(f, "jclblActualRatioValue").Text);
+                Assert.Single(Ctl<ListView>(f, "lvIndoorList").Items);
+                Ctl<Button>(f, "jcbtnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            SystemVRF sys = p.SystemList.Single();
+            Assert.Equal("DRO080FSNSC0Q", sys.OutdoorItem.ModelFull);
+            Assert.Equal(new[] { sys.Id, sys.Id, null }, p.RoomIndoorList.OrderBy(r => r.IndoorNO).Select(r => r.SystemID));
+        }
+
+        [Fact]
+        public void EditingASystemShowsItsUnitsAndReselectsWhenOneMoreIsAdded()
+        {
+            Project p = NewProject();
+            SystemVRF sys = new SystemVRF(1) { Name = "SYS-1", SelOutdoorType = "FSNS (Top discharge)", Power = "C", DBCooling = 35, DBHeating = 7, WBHeating = 6 };
+            sys.OutdoorItem = new OutdoorBLL(p.SubRegionCode, p.BrandCode).GetOutdoorItemBySeries("DRO080FSNSC0Q", Series);
+            p.SystemList.Add(sys);
+            p.RoomIndoorList[0].SystemID = p.RoomIndoorList[1].SystemID = sys.Id;
+            using (frmAddOutdoor f = new frmAddOutdoor(sys, p))
+            {
+                f.Show();
+                Assert.Equal(2, Ctl<TreeView>(f, "tvOutdoor").Nodes[0].Nodes.Count);
+                Assert.False(Ctl<ComboBox>(f, "jccmbProductType").Enabled);
+                DragToSystem(f, 3);
+                Ctl<Button>(f, "jcbtnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Single(p.SystemList);
+            Assert.Equal("DRO100FSNSC0Q", sys.OutdoorItem.ModelFull);
+            Assert.All(p.RoomIndoorList, r => Assert.Equal(sys.Id, r.SystemID));
+        }
+
+        [Fact]
+        public void AManualModelTooSmallShowsItsErrorAndOKIsRefused()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2, 3);
+                Ctl<CheckBox>(f, "jccbxManual").Checked = true;
+                Call(f, "jccbxManual_Click");
+                Ctl<ComboBox>(f, "jccmbOutdoor").SelectedValue = "DRO080FSNSC0Q";
+                Call(f, "jccmbOutdoor_SelectionChangeCommitted");
+                string err = Msg.MSGLIST_GENERAL_INFO2("DOU-8.0FSNS", (1.0).ToString("P0"));
+                Assert.Contains(err, f.Controls.OfType<StatusStrip>().Single().Items[0].Text);
+                string warning = ConfirmingOK(() => Ctl<Button>(f, "jcbtnOK").PerformClick());
+                Assert.Contains(err, warning);
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Empty(p.SystemList);
+        }
+
+        [Fact]
+        public void AHigherMaxRatioReselectsASmallerOutdoorUnit()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2, 3);
+                Assert.Equal("DOU-10.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
+                Ctl<ComboBox>(f, "jccmbMaxRatio").Text = "130";
+                Call(f, "jccmbMaxRatio_SelectionChangeCommitted");
+                Assert.Equal("DOU-8.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
+                Assert.Equal("113%", Ctl<Label>(f, "jclblActualRatioValue").Text);
+            }
+        }
+
+        [Fact]
+        public void AHotterOutdoorDBReturnsUnitsThatNoLongerMeetTheirRoom()
+        {
+            Project p = NewProject();
+            p.RoomIndoorList[1].RqCoolingCapacity = 7.9;
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2);
+                Ctl<TextBox>(f, "jctxtDBC").Text = "43";
+                Answering<frmMatchIndoorResult>(() => Call(f, "jctxtDBC_Leave", Ctl<TextBox>(f, "jctxtDBC")),
+                    m => { Assert.Equal(new[] { true, false }, m.list.Select(r => r.State)); m.DialogResult = DialogResult.OK; });
+                List<RoomIndoor> selected = (List<RoomIndoor>)Field(f, "listRISelected");
+                Assert.Equal(new[] { 1 }, selected.Select(r => r.IndoorNO));
+                Assert.Same(selected[0], p.RoomIndoorList[0]);
+                Assert.Equal(5.6 * 0.92, selected[0].CoolingCapacity, 3);
+                Assert.Equal(2, Ctl<ListView>(f, "lvIndoorList").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void EmptyingTheSystemAsksToDeleteItAndLeavesNoOutdoorUnit()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2);
+                string question = ConfirmingOK(() => DragBack(f, 1, 2));
+                Assert.Contains("SYS-1", question);
+                Assert.Empty(Ctl<TreeView>(f, "tvOutdoor").Nodes[0].Nodes);
+                Assert.Equal(3, Ctl<ListView>(f, "lvIndoorList").Items.Count);
+                Ctl<Button>(f, "jcbtnOK").PerformClick();
+                Assert.Equal(DialogResult.Cancel, f.DialogResult);
+            }
+            Assert.Empty(p.SystemList);
+        }
+    }
+}

@@ -90,11 +90,21 @@ namespace DRARATO
                 }
                 dialog = new frmAHUCheck(project, ri, false);
             }
+            else if (args.Length > 1)
+            {
+                SystemVRF sys = project.SystemList.Find(p => p.Name == args[1]);
+                if (sys == null)
+                {
+                    Console.Error.WriteLine("The project has no system named " + args[1] + ".");
+                    return 1;
+                }
+                dialog = new frmAddOutdoor(sys, project);
+            }
             else
             {
-                Console.Error.WriteLine("The outdoor-system dialog is not available yet.");
-                return 1;
+                dialog = new frmAddOutdoor(project);
             }
+            UtilTrace.CurProject = project;
 
             using (dialog)
             {

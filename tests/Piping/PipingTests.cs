@@ -97,6 +97,21 @@ namespace Tests.Piping
             Assert.Equal(new[] { 2, 3 }, second.GetChildNodes().OfType<MyNodeIn>().Select(n => n.RoomIndoorItem.IndoorNO));
             Assert.Same(first, second.FirstParentNode);
             Assert.Same(second, Indoor(3).GetInlinks(null).Single().MyOrg);
+            // Every node has as many parents and children as its kind needs.
+            Assert.True(bll.CheckManualPipingComplete(null, nodeOut));
+            Assert.Equal(PipingErrors.OK, bll.ValidateManualPiping(sys));
+        }
+
+        [Fact]
+        public void TheSchemaATreeSplitsTheUnitsInTwoAndHoldsEachOnce()
+        {
+            sys.PipingLayoutType = PipingLayoutTypes.SchemaA;
+            bll.CreatePipingNodeStructure(sys);
+            MyNodeYP first = (MyNodeYP)sys.MyPipingNodeOut.ChildNode;
+            Assert.Equal(2, first.ChildCount);
+            var units = new List<int>();
+            PipingBLL.EachNode(sys.MyPipingNodeOut, n => { if (n is MyNodeIn) units.Add((n as MyNodeIn).RoomIndoorItem.IndoorNO); });
+            Assert.Equal(new[] { 1, 2, 3 }, units);
         }
 
         [Fact]
@@ -187,6 +202,9 @@ namespace Tests.Piping
             bll.drawPipelegend(false);
 
             Assert.Contains(sys.MyPipingNodeOut, flow.Nodes);
+            // Node boxes take the size of their element's image.
+            Assert.Equal(new SizeF(80, 64), sys.MyPipingNodeOut.Size);
+            Assert.Equal(new SizeF(64, 40), Indoor(1).Size);
             Assert.Equal(5, flow.Items.OfType<MyLink>().Count());
             Assert.All(flow.Items.OfType<MyLink>(), l => Assert.True(l.Points.Count >= 2));
             var texts = flow.Nodes.Select(n => n.Text).ToList();

@@ -2,6 +2,7 @@
  * The piping members of a system: its live piping tree (not written to the project file), the
  * saved copy of the tree, scale bar and building image (written), and the layout kind.
  */
+using System;
 using System.Xml.Serialization;
 
 namespace DRARATO.Model
@@ -12,6 +13,7 @@ namespace DRARATO.Model
         /// Root of the live piping tree (on the diagram).
         /// </summary>
         [XmlIgnore]
+        [field: NonSerialized]
         public MyNodeOut MyPipingNodeOut { get; set; }
 
         /// <summary>

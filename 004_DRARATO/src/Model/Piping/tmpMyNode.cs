@@ -21,6 +21,7 @@ namespace DRARATO.Model
     [XmlInclude(typeof(tmpMyNodeIn))]
     [XmlInclude(typeof(tmpMyNodeExvBox))]
     [XmlInclude(typeof(tmpMyNodeAHU))]
+    [Serializable]
     public class tmpMyNode
     {
         public tmpMyNode()
@@ -91,6 +92,7 @@ namespace DRARATO.Model
     /// <summary>
     /// Saved link: pipe values, route and colour; its ends are named by node id.
     /// </summary>
+    [Serializable]
     public class tmpMyLink
     {
         private tmpMyNode org;
@@ -137,6 +139,7 @@ namespace DRARATO.Model
         public string SpecG_h_Normal { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeOut : tmpMyNode, ISingleChild<tmpMyNode>
     {
         public tmpMyNode ChildNode { get; set; }
@@ -178,6 +181,7 @@ namespace DRARATO.Model
     /// <summary>
     /// Saved branch kit; children in fixed slots (2, or 8 for a header).
     /// </summary>
+    [Serializable]
     public class tmpMyNodeYP : tmpMyNode, IChildNodeArray<tmpMyNode>, IAHUGroupMember
     {
         public tmpMyNodeYP() : this(false)
@@ -229,10 +233,12 @@ namespace DRARATO.Model
         public double HeightDiff { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeRYP : tmpMyNodeYP
     {
     }
 
+    [Serializable]
     public class tmpMyNodeCH : tmpMyNode, ISingleChild<tmpMyNode>
     {
         public tmpMyNodeCH()
@@ -267,6 +273,7 @@ namespace DRARATO.Model
         public double HeightDiff { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeMultiCH : tmpMyNode, IChildNodeList<tmpMyNode>
     {
         public tmpMyNodeMultiCH()
@@ -296,6 +303,7 @@ namespace DRARATO.Model
         public double HeightDiff { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeIn : tmpMyNode
     {
         public tmpMyNodeIn()
@@ -310,6 +318,7 @@ namespace DRARATO.Model
         public RoomIndoor RoomIndoorItem { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeExvBox : tmpMyNode, IChildNodeList<tmpMyNode>, IAHUGroupMember
     {
         public tmpMyNodeExvBox()
@@ -335,6 +344,7 @@ namespace DRARATO.Model
         public string Model { get; set; }
     }
 
+    [Serializable]
     public class tmpMyNodeAHU : tmpMyNode, IAHUGroupMember
     {
         public RoomIndoor RoomIndoorItem { get; set; }
@@ -349,6 +359,7 @@ namespace DRARATO.Model
     /// <summary>
     /// Saved scale bar of a system's drawing.
     /// </summary>
+    [Serializable]
     public class tmpNodePlottingScale
     {
         public double ActualLength { get; set; }
@@ -388,6 +399,7 @@ namespace DRARATO.Model
     /// Saved building (background) image of a system's drawing. The image itself is kept in the
     /// piping engine's cache under ImageCacheId; Image and ImageStream only carry it in and out.
     /// </summary>
+    [Serializable]
     public class tmpNodeBgImage
     {
         [XmlIgnore]

@@ -278,8 +278,13 @@ namespace DRARATO
             }
         }
 
+        /// <summary>
+        /// The height limits of the chosen outdoor unit, and the length factors (cooling and
+        /// heating) of the system's piping input.
+        /// </summary>
         private static void SetPipeLengthFactors(SystemVRF sysItem, PipingBLL pipBll)
         {
+            pipBll.SetHighDifferenceLimitationValue(sysItem);
             sysItem.PipingLengthFactor = Convert.ToDouble(pipBll.GetPipeLengthFactor(sysItem, "Cooling"));
             sysItem.PipingLengthFactor_H = Convert.ToDouble(pipBll.GetPipeLengthFactor(sysItem, "Heating"));
         }

@@ -91,6 +91,85 @@ namespace Tests.OutdoorSystems
                 Call(f, "jccmbMaxRatio_SelectionChangeCommitted");
                 Assert.Equal("DOU-8.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
                 Assert.Equal("113%", Ctl<Label>(f, "jclblActualRatioValue").Text);
+
+                // None fits at 50 %: the error shows in the status bar, the reasons in the help window.
+                Ctl<ComboBox>(f, "jccmbMaxRatio").Text = "50";
+                Call(f, "jccmbMaxRatio_SelectionChangeCommitted");
+                Assert.Equal("-", Ctl<Label>(f, "jclblModelValue").Text);
+                Assert.Contains(Msg.OUTD_NOTMATCH, f.Controls.OfType<StatusStrip>().Single().Items[0].Text);
+                frmHelpInfo help = Application.OpenForms.OfType<frmHelpInfo>().Single();
+                Assert.Contains(Msg.MSGLIST_GENERAL_INFO2("DOU-16.0FSNS", (0.5).ToString("P0")), help.Controls.OfType<ListBox>().Single().Items.Cast<string>());
+                help.Close();
+            }
+        }
+
+        [Fact]
+        public void SetLengthStoresThePipingInputAndTheLengthFactorAndOKKeepsTheHeightLimit()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2);
+                Ctl<TabControl>(f, "tapPageTrans1").SelectedIndex = 1;
+                Ctl<TextBox>(f, "jctxtEqPipeLength").Text = "100";
+                Ctl<TextBox>(f, "jctxtFirstPipeLength").Text = "20";
+                Ctl<RadioButton>(f, "rbtnHigher").Checked = true;
+                Ctl<TextBox>(f, "jctxtHighDifference").Text = "60";
+                Ctl<Button>(f, "jcbtnSetLength").PerformClick();
+                SystemVRF sys = (SystemVRF)Field(f, "curSystemItem");
+                Assert.Equal(new[] { 100.0, 20, 60 }, new[] { sys.PipeEquivalentLength, sys.FirstPipeLength, sys.HeightDiff });
+                Assert.Equal(PipingPositionType.Higher, sys.PipingPositionType);
+                double factor = new DRARATO.MyPipingBLL.PipingBLL(p).GetPipeLengthFactor(sys, "Cooling");
+                Assert.InRange(factor, 0.5, 0.99);
+                Assert.Equal(factor.ToString("n3"), Ctl<Label>(f, "jclblPipingFactorValue").Text);
+                Assert.Equal(22.4 * factor, sys.CoolingCapacity, 6);
+                Assert.Equal(50, sys.MaxOutdoorAboveHeight);
+
+                Ctl<TabControl>(f, "tapPageTrans1").SelectedIndex = 0;
+                string question = ConfirmingOK(() => Ctl<Button>(f, "jcbtnOK").PerformClick());
+                Assert.Contains(Msg.PIPING_DIFF_INABOVE(""), question);
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void DecliningTheToleranceSwitchesToIndoorFirstSelection()
+        {
+            Project p = NewProject();
+            p.RoomIndoorList[1].RqCoolingCapacity = 7.5;
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                Ctl<ComboBox>(f, "jccmbMaxRatio").Text = "130";
+                Call(f, "jccmbMaxRatio_SelectionChangeCommitted");
+                DragToSystem(f, 1, 2, 3);
+                Assert.Equal("DOU-8.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
+                Answering<QuaveTra.UI.JCMessageBox>(() => Ctl<Button>(f, "jcbtnOK").PerformClick(), box => box.DialogResult = DialogResult.No);
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                Assert.Equal("DOU-10.0FSNS", Ctl<Label>(f, "jclblModelValue").Text);
+                Assert.True(((SystemVRF)Field(f, "curSystemItem")).IDUFirst);
+            }
+            Assert.Empty(p.SystemList);
+        }
+
+        [Fact]
+        public void ChangingTheProductTypeAfterConfirmationStartsOverWithTheOtherSeries()
+        {
+            Project p = NewProject();
+            RoomIndoor cvrf = Unit(7, "DIU-1.5CVRF-WM", 1.5, 4, 4.5, "Wall Mounted");
+            cvrf.IndoorItem.Series = "Centrifugal VRF";
+            p.RoomIndoorList.Add(cvrf);
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1);
+                ComboBox type = Ctl<ComboBox>(f, "jccmbProductType");
+                type.SelectedValue = "Centrifugal VRF";
+                ConfirmingOK(() => Call(f, "jccmbProductType_SelectionChangeCommitted"));
+                Assert.Empty((List<RoomIndoor>)Field(f, "listRISelected"));
+                Assert.Equal(new[] { 7 }, Ctl<ListView>(f, "lvIndoorList").Items.Cast<ListViewItem>().Select(i => ((RoomIndoor)i.Tag).IndoorNO));
+                Assert.Equal("Centrifugal VRF", Ctl<ComboBox>(f, "jccmbType").Text);
             }
         }
 

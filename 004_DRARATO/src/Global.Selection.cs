@@ -216,7 +216,8 @@ namespace DRARATO
 
         /// <summary>
         /// The standard outdoor units of the series, type and power (the power is the 11th
-        /// character of ModelFull), smallest first.
+        /// character of ModelFull), smallest first; as in the dialog's model list, units without a
+        /// type image are not offered.
         /// </summary>
         private static List<Outdoor> GetStdOutdoorList(Project thisProject, string series, string unitType, string power)
         {
@@ -227,7 +228,7 @@ namespace DRARATO
             foreach (DataRow dr in dt.Rows)
             {
                 string modelFull = dr["ModelFull"].ToString();
-                if (dr["Series"].ToString() != series || dr["UnitType"].ToString() != unitType) continue;
+                if (dr["Series"].ToString() != series || dr["UnitType"].ToString() != unitType || dr["TypeImage"].ToString() == "") continue;
                 if (!string.IsNullOrEmpty(power) && (modelFull.Length < 11 || modelFull.Substring(10, 1) != power)) continue;
                 Outdoor odu = bll.GetOutdoorItemBySeries(modelFull, series);
                 if (odu != null && odu.Horsepower > 0) list.Add(odu);

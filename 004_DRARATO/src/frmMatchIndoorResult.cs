@@ -78,7 +78,7 @@ namespace DRARATO
         {
             this.Text = "Indoor Units at the New Outdoor Conditions";
             this.ClientSize = new Size(560, 320);
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.MinimizeBox = false;
             this.MaximizeBox = false;
             this.ShowInTaskbar = false;

@@ -1,13 +1,11 @@
 /*
  * The project's change history for undo and redo: each saved trace is a TraceEnt holding the
- * project as it stood, written as the project file writes it (XML), and UndoEnable tells whether
+ * project as it stood (a deep copy), and UndoEnable tells whether
  * there is a state to go back to (revoke) or forward to (back). Saving a trace after an undo drops
  * the states that were undone.
  */
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Xml.Serialization;
 using DRARATO.Model;
 
 namespace DRARATO
@@ -39,11 +37,7 @@ namespace DRARATO
             TraceEnt ent = new TraceEnt();
             ent.id = Guid.NewGuid().ToString();
             ent.type = typeof(Project).Name;
-            using (StringWriter sw = new StringWriter())
-            {
-                new XmlSerializer(typeof(Project)).Serialize(sw, CurProject);
-                ent.data = sw.ToString();
-            }
+            ent.data = CurProject.DeepClone();
             HistoryTraces.Add(ent);
             CurIndex = HistoryTraces.Count - 1;
 

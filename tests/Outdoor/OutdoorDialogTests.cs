@@ -98,7 +98,7 @@ namespace Tests.OutdoorSystems
                 Assert.Equal("-", Ctl<Label>(f, "jclblModelValue").Text);
                 Assert.Contains(Msg.OUTD_NOTMATCH, f.Controls.OfType<StatusStrip>().Single().Items[0].Text);
                 frmHelpInfo help = Application.OpenForms.OfType<frmHelpInfo>().Single();
-                Assert.Contains(Msg.MSGLIST_GENERAL_INFO2("DOU-16.0FSNS", (0.5).ToString("P0")), help.Controls.OfType<ListBox>().Single().Items.Cast<string>());
+                Assert.Contains(Msg.MSGLIST_GENERAL_INFO2("DOU-16.0FSNS", (0.5).ToString("P0")), help.Controls.OfType<TextBox>().Single().Lines);
                 help.Close();
             }
         }

@@ -432,8 +432,8 @@ namespace DRARATO
                 return;
             
             // The match dialog receives the inlet water temperatures in the positions where
-            // RematchIndoor passes air temperatures.
-            frmMatchIndoorResult f = new frmMatchIndoorResult(listRISelected, thisProject, cooliwNew, heatIWNew);
+            // RematchIndoor passes air temperatures, marked as inlet water.
+            frmMatchIndoorResult f = new frmMatchIndoorResult(listRISelected, thisProject, cooliwNew, heatIWNew, true);
             if (f.ShowDialog() != DialogResult.OK)
             {
                 return;

@@ -24,7 +24,7 @@ namespace DRARATO
         private Button btnOK;
         private Button btnCancel;
 
-        public frmMatchIndoorResult(List<RoomIndoor> listRISelected, Project thisProject, double outdoorCoolingTemp, double outdoorHeatingTemp)
+        public frmMatchIndoorResult(List<RoomIndoor> listRISelected, Project thisProject, double outdoorCoolingTemp, double outdoorHeatingTemp, bool isInletWater = false)
         {
             InitializeComponent();
             foreach (RoomIndoor ri in listRISelected)
@@ -34,9 +34,9 @@ namespace DRARATO
                 riNew.IndoorItemGroup = ri.IndoorItemGroup;
 
                 double shr = ri.CoolingCapacity > 0 ? ri.SensibleHeat / ri.CoolingCapacity : 0;
-                riNew.CoolingCapacity = ri.IndoorItem.CoolingCapacity * IndoorCoolingFactor(ri.WBCooling) * Global.CoolingFactor(outdoorCoolingTemp);
+                riNew.CoolingCapacity = ri.IndoorItem.CoolingCapacity * IndoorCoolingFactor(ri.WBCooling) * (isInletWater ? Global.WaterCoolingFactor(outdoorCoolingTemp) : Global.CoolingFactor(outdoorCoolingTemp));
                 riNew.SensibleHeat = riNew.CoolingCapacity * shr;
-                riNew.HeatingCapacity = ri.IndoorItem.HeatingCapacity * IndoorHeatingFactor(ri.DBHeating) * Global.HeatingFactor(outdoorHeatingTemp);
+                riNew.HeatingCapacity = ri.IndoorItem.HeatingCapacity * IndoorHeatingFactor(ri.DBHeating) * (isInletWater ? Global.WaterHeatingFactor(outdoorHeatingTemp) : Global.HeatingFactor(outdoorHeatingTemp));
                 riNew.ActualCoolingCapacity = riNew.CoolingCapacity;
                 riNew.ActualSensibleHeat = riNew.SensibleHeat;
                 riNew.ActualHeatingCapacity = riNew.HeatingCapacity;

@@ -194,6 +194,57 @@ namespace Tests.OutdoorSystems
         }
 
         [Fact]
+        public void AWaterSourceTypeShowsInletWaterInputsAndAWarmerInletWaterReMatchesTheUnits()
+        {
+            Project p = NewProject();
+            p.RoomIndoorList[1].RqCoolingCapacity = 7.9;
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                Ctl<ComboBox>(f, "jccmbType").Text = "JTWH (Water source)";
+                Call(f, "jccmbType_SelectionChangeCommitted");
+                Assert.True(Ctl<TextBox>(f, "jctxtIWC").Visible);
+                Assert.False(Ctl<TextBox>(f, "jctxtDBC").Visible);
+                DragToSystem(f, 1, 2);
+                SystemVRF sys = (SystemVRF)Field(f, "curSystemItem");
+                Assert.Equal("DOU-8.0JTWH", Ctl<Label>(f, "jclblModelValue").Text);
+                Assert.Equal(SystemType.WaterSource, sys.SysType);
+                Assert.Equal(22.4 * 1.25 / (1.163 * 7), sys.CoolingFlowRate, 6);
+                Assert.Equal(sys.CoolingFlowRate.ToString("n1"), Ctl<TextBox>(f, "jctxtCoolInletWaterFlowRate").Text);
+
+                // 35 °C inlet water gives 95 % of the rated cooling: unit 2 no longer meets its room.
+                Ctl<TextBox>(f, "jctxtIWC").Text = "35";
+                Answering<frmMatchIndoorResult>(() => Call(f, "jctxtIWC_Leave", Ctl<TextBox>(f, "jctxtIWC")),
+                    m => { Assert.Equal(new[] { true, false }, m.list.Select(r => r.State)); m.DialogResult = DialogResult.OK; });
+                Assert.Equal(35, sys.IWCooling);
+                List<RoomIndoor> selected = (List<RoomIndoor>)Field(f, "listRISelected");
+                Assert.Equal(new[] { 1 }, selected.Select(r => r.IndoorNO));
+                Assert.Equal(5.6 * 0.95, selected[0].CoolingCapacity, 3);
+                Assert.Equal("DOU-8.0JTWH", Ctl<Label>(f, "jclblModelValue").Text);
+            }
+        }
+
+        [Fact]
+        public void SwitchingCompositeModeWithUnitsAssignedAsksAndReturnsThem()
+        {
+            Project p = NewProject();
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                DragToSystem(f, 1, 2);
+                CheckBox composite = Ctl<CheckBox>(f, "jccbxCompositeMode");
+                composite.Checked = true;
+                string question = ConfirmingOK(() => Call(f, "jccbxCompositeMode_Click", composite));
+                Assert.Contains(Msg.OUTD_CONFIRM_SYSTYPE, question);
+                Assert.Empty((List<RoomIndoor>)Field(f, "listRISelected"));
+                Assert.Equal(3, Ctl<ListView>(f, "lvIndoorList").Items.Count);
+                Assert.Equal("-", Ctl<Label>(f, "jclblModelValue").Text);
+                DragToSystem(f, 1);
+                Assert.Equal(SystemType.HRWHR, ((SystemVRF)Field(f, "curSystemItem")).SysType);
+            }
+        }
+
+        [Fact]
         public void EmptyingTheSystemAsksToDeleteItAndLeavesNoOutdoorUnit()
         {
             Project p = NewProject();

@@ -500,7 +500,7 @@ namespace DRARATO
 
                 // An empty RH box falls back to a default from the user settings; the box holds a
                 // percentage, so it is divided by 100 below.
-                double heatRHnew = Convert.ToDouble(jctxtRH.Text == "" ? SystemSetting.UserSetting.defaultSetting.outdoorHeatingRH.ToString("n0") : jctxtRH.Text);
+                double heatRHnew = Convert.ToDouble(jctxtRH.Text == "" ? SystemSetting.UserSetting.defaultSetting.indoorCoolingRH.ToString("n0") : jctxtRH.Text);
 
                 FormulaCalculate fc = new FormulaCalculate();
                 // Air pressure comes from the project altitude and is used in both psychrometric

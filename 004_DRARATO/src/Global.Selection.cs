@@ -185,7 +185,7 @@ namespace DRARATO
                     fourWayCount > 0, max_indhp, reasons))
                     continue;
 
-                SetOutdoor(sysItem, odu, tot_hp, listRISelected, pipBll, isWater);
+                SetOutdoor(sysItem, odu, listRISelected, pipBll, isWater);
                 if (mode == SelectMode.IDUFirst && listRISelected.Exists(p => !FullMeetRoomRequired(p, thisProject)))
                 {
                     reasons.Add(Msg.GetResourceString("IND_CAPACITY_MSG"));
@@ -239,10 +239,9 @@ namespace DRARATO
         /// <summary>
         /// Makes the outdoor unit the system's and works out what follows from it.
         /// </summary>
-        private static void SetOutdoor(SystemVRF sysItem, Outdoor odu, double tot_hp, List<RoomIndoor> listRISelected, PipingBLL pipBll, bool isWater)
+        private static void SetOutdoor(SystemVRF sysItem, Outdoor odu, List<RoomIndoor> listRISelected, PipingBLL pipBll, bool isWater)
         {
             sysItem.OutdoorItem = odu;
-            sysItem.Ratio = tot_hp / odu.Horsepower;
             pipBll.SetPipingLimitation(sysItem);
             SetPipeLengthFactors(sysItem, pipBll);
 

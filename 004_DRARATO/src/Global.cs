@@ -12,19 +12,12 @@ namespace DRARATO
     public static partial class Global
     {
         /// <summary>
-        /// Writes the captions into the list view's columns, one per column in order; a list view
-        /// with no columns gets one column per caption.
+        /// Writes the captions into the list view's columns, one per column in order.
         /// </summary>
         public static void SetLVHeaderText(ref ListView lv, string[] headerText)
         {
-            if (headerText == null) return;
             for (int i = 0; i < headerText.Length; i++)
-            {
-                if (i < lv.Columns.Count)
-                    lv.Columns[i].Text = headerText[i];
-                else
-                    lv.Columns.Add(headerText[i]);
-            }
+                lv.Columns[i].Text = headerText[i];
         }
 
         /// <summary>
@@ -50,7 +43,6 @@ namespace DRARATO
         /// </summary>
         public static bool FullMeetRoomRequired(RoomIndoor ri, Project thisProject)
         {
-            if (ri == null) return true;
             if (thisProject.IsCoolingModeEffective)
             {
                 if (ri.RqCoolingCapacity > 0 && ri.ActualCoolingCapacity < ri.RqCoolingCapacity) return false;

@@ -1,5 +1,5 @@
 /*
- * The namespace DRARATO.Util, which the outdoor dialog imports; nothing in it is used yet.
+ * The namespace DRARATO.Util, which the outdoor dialog imports; nothing in it is used.
  */
 namespace DRARATO.Util
 {

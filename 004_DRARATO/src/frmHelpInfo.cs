@@ -12,8 +12,7 @@ namespace DRARATO
         public frmHelpInfo(List<string> listInfo, string title)
         {
             this.Text = title;
-            if (listInfo != null)
-                ShowMsg(string.Join(Environment.NewLine, listInfo));
+            ShowMsg(string.Join(Environment.NewLine, listInfo));
         }
     }
 }

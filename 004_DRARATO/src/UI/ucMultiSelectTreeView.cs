@@ -18,7 +18,7 @@ namespace DRARATO.UI
         public ArrayList SelectedNodes
         {
             get { return selectedNodes; }
-            set { selectedNodes = value ?? new ArrayList(); }
+            set { selectedNodes = value; }
         }
 
         protected override void OnAfterSelect(TreeViewEventArgs e)

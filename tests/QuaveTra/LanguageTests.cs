@@ -7,7 +7,7 @@ namespace Tests
     /// <summary>A screen whose texts come from its own resources (LangTestForm.resx and .de.resx).</summary>
     public class LangTestForm : JCForm
     {
-        public readonly Label lblName = new JCLabel { Name = "lblName", Text = "?" };
+        public readonly Label lblName = new Label { Name = "lblName", Text = "?" };
 
         public LangTestForm()
         {

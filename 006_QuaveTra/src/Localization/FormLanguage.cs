@@ -11,11 +11,11 @@ namespace QuaveTra.Localization
     public static class FormLanguage
     {
         /// <summary>
-        /// Applies the form's resources in LangType.CurrentLanguage; false when there is no form.
+        /// Applies the form's resources in LangType.CurrentLanguage.
         /// </summary>
-        public static bool Apply(Form form)
+        public static void Apply(Form form)
         {
-            return new LanguageManager().SetLang(LangType.CurrentLanguage, form);
+            new LanguageManager().SetLang(LangType.CurrentLanguage, form);
         }
     }
 }

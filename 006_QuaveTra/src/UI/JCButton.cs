@@ -8,10 +8,6 @@ namespace QuaveTra.UI
 {
     public class JCButton : Button
     {
-        public JCButton()
-        {
-        }
-
         /// <summary>
         /// Registers the control with a designer container, which disposes it with its other components.
         /// </summary>

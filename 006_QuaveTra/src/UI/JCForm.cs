@@ -4,7 +4,6 @@
  * the validation message (an ErrorProvider), without a modal box; the mark is cleared once the box
  * passes. The marks are shown once the screen switches the validation manager on.
  */
-using System.ComponentModel;
 using System.Windows.Forms;
 using QuaveTra.Localization;
 using QuaveTra.Validation;
@@ -25,7 +24,6 @@ namespace QuaveTra.UI
         /// <summary>
         /// Switches on the marking of boxes that fail JCValidateSingle.
         /// </summary>
-        [DefaultValue(false)]
         public bool JCCallValidationManager { get; set; }
 
         /// <summary>

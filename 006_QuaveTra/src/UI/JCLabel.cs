@@ -9,10 +9,6 @@ namespace QuaveTra.UI
 {
     public class JCLabel : Label
     {
-        public JCLabel()
-        {
-        }
-
         /// <summary>
         /// Registers the label with a designer container, which disposes it with its other components.
         /// </summary>

@@ -36,8 +36,6 @@ namespace QuaveTra.UI
                 case MessageBoxButtons.OKCancel: AddButtons(DialogResult.OK, DialogResult.Cancel); break;
                 case MessageBoxButtons.YesNo: AddButtons(DialogResult.Yes, DialogResult.No); break;
                 case MessageBoxButtons.YesNoCancel: AddButtons(DialogResult.Yes, DialogResult.No, DialogResult.Cancel); break;
-                case MessageBoxButtons.RetryCancel: AddButtons(DialogResult.Retry, DialogResult.Cancel); break;
-                case MessageBoxButtons.AbortRetryIgnore: AddButtons(DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore); break;
                 default: AddButtons(DialogResult.OK); break;
             }
             // Sized from the message and the button row.

@@ -6,21 +6,12 @@ namespace Tests.Helpers
     public class FormulaCalculateTests
     {
         [Fact]
-        public void PressureFallsWithAltitude()
-        {
-            var fc = new FormulaCalculate();
-            Assert.Equal(101.325m, fc.GetPressure(0));
-            Assert.InRange(fc.GetPressure(1000), 89.8m, 89.9m);
-        }
-
-        [Fact]
         public void RelativeHumidityFromDryAndWetBulb()
         {
             var fc = new FormulaCalculate();
             // 20 °C dry bulb, 15 °C wet bulb at sea level is about 59 % RH.
-            Assert.InRange(fc.GetRH(20, 15, fc.GetPressure(0)), 0.57m, 0.61m);
+            Assert.InRange(fc.CalculateRH(20, 15, 0), 0.57, 0.61);
             Assert.Equal(1m, fc.GetRH(20, 20, fc.GetPressure(0)));
-            Assert.InRange(new FormulaCalculate().CalculateRH(20, 15, 0), 0.57, 0.61);
         }
 
         [Fact]

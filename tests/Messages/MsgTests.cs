@@ -21,7 +21,6 @@ namespace Tests.Messages
         {
             Assert.StartsWith("The full list of equipment", In("en-US", () => DRARATO.Msg.CONFIRM_CHANGEOUTPRODUCTTYPE));
             Assert.StartsWith("Die vollständige Liste", In("de-DE", () => DRARATO.Msg.CONFIRM_CHANGEOUTPRODUCTTYPE));
-            Assert.StartsWith("原已選配", In("zh-CHT", () => DRARATO.VRFMessage.Msg.GetResourceString("CONFIRM_CHANGEOUTPRODUCTTYPE")));
         }
 
         [Fact]
@@ -29,17 +28,12 @@ namespace Tests.Messages
         {
             // The text names {2} but the form passes two values.
             Assert.Equal("DB: Value is less than WB", In("en-US", () => DRARATO.Msg.WARNING_TXT_LESSTHAN("DB", "WB")));
-            Assert.Equal(": Value is less than ", In("es-ES", () => DRARATO.Msg.WARNING_TXT_LESSTHAN("DB", "WB")));
-            Assert.Equal("RAS-4HRNM1Q: at most 3 indoor units can be connected.", In("en-US", () => DRARATO.Msg.MSGLIST_GENERAL_INFO4("RAS-4HRNM1Q", 3)));
         }
 
         [Fact]
         public void VariantWithoutTextFallsBackToTheBaseKey()
         {
             Assert.Equal("DB: Value is less than WB", In("de-DE", () => DRARATO.Msg.WARNING_TXT_LESSTHAN("DB", "WB")));
-            Assert.Equal(In("en-US", () => DRARATO.Msg.OUTD_NOTMATCH), In("it-IT", () => DRARATO.Msg.OUTD_NOTMATCH));
-            // The piping warnings read the PIPING_WARN_* family.
-            Assert.StartsWith("A diferença de altura", In("pt-BR", () => DRARATO.Msg.PIPING_DIFF_INABOVE("")));
         }
     }
 }

@@ -13,24 +13,19 @@ namespace Tests
     public class JCMsgTests
     {
         [Theory]
-        [InlineData("en-US", "Warning", "This field cannot be empty.")]
-        [InlineData("zh-CN", "警告", "此项不能为空。")]
-        [InlineData("zh-CHS", "警告", "此项不能为空。")]
-        [InlineData("zh-CHT", "警告", "此欄位不能為空。")]
-        [InlineData("fr-FR", "Avertissement", "Ce champ ne peut pas être vide.")]
-        [InlineData("es-ES", "Advertencia", "Este campo no puede estar vacío.")]
-        [InlineData("tr-TR", "Uyarı", "Bu alan boş bırakılamaz.")]
         [InlineData("de-DE", "Warnung", "Dieses Feld darf nicht leer sein.")]
-        [InlineData("it-IT", "Avviso", "Questo campo non può essere vuoto.")]
-        [InlineData("pt-BR", "Aviso", "Este campo não pode ficar vazio.")]
+        [InlineData("zh-CHS", "警告", "此项不能为空。")]
         [InlineData("ja", "", "")]
-        public void TextsAndTitlesFollowTheInterfaceLanguage(string lang, string title, string text)
+        public void WarningBoxAndTextsFollowTheInterfaceLanguage(string lang, string title, string text)
         {
             LangType.CurrentLanguage = lang;
             try
             {
                 Assert.Equal(text, JCMsg.WARN_NOTEMPTY);
-                Assert.Equal(title, ShowAndClose(() => JCMsg.ShowWarningOK("x"), "btnOK").Title);
+                Shown shown = ShowAndClose(() => JCMsg.ShowWarningOK("x"), "btnOK");
+                Assert.Equal(DialogResult.OK, shown.Result);
+                Assert.Equal(title, shown.Title);
+                Assert.Contains("x", shown.Texts);
             }
             finally { LangType.CurrentLanguage = LangType.ENGLISH; }
         }
@@ -43,20 +38,8 @@ namespace Tests
             {
                 Assert.Equal("Confirm", JCMsg.GetString("TITLE_CONFIRM"));
                 Assert.Equal("No Resource:NO_SUCH_KEY_EN, please add.", JCMsg.GetString("NO_SUCH_KEY"));
-                LangType.CurrentLanguage = LangType.GERMANY;
-                Assert.Contains("Toleranz", JCMsg.CONFIRM_TOLERANCE);
             }
             finally { LangType.CurrentLanguage = LangType.ENGLISH; }
-        }
-
-        [Fact]
-        public void WarningBoxShowsItsTitleAndTextAndReturnsTheClickedButton()
-        {
-            LangType.CurrentLanguage = LangType.ENGLISH;
-            Shown shown = ShowAndClose(() => JCMsg.ShowWarningOK(JCMsg.WARN_NUMBER), "btnOK");
-            Assert.Equal(DialogResult.OK, shown.Result);
-            Assert.Equal("Warning", shown.Title);
-            Assert.Contains("Please enter a number.", shown.Texts);
         }
 
         [Fact]

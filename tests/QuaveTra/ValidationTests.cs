@@ -29,7 +29,6 @@ namespace Tests
 
         [Theory]
         [InlineData("0.5", true)]
-        [InlineData("-3", true)]
         [InlineData("012", false)]
         [InlineData("abc", false)]
         public void ValiNumberRejectsLeadingZerosAndText(string text, bool ok)

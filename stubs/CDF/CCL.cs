@@ -2,7 +2,6 @@
  * Replacement for the outside name-check module CDF: ValidateName checks a name the user typed
  * for a project item and, when it refuses the name, tells the user why in a warning box.
  */
-using System.IO;
 using System.Windows.Forms;
 
 namespace CDF
@@ -12,7 +11,7 @@ namespace CDF
         /// <summary>
         /// Longest name accepted.
         /// </summary>
-        public const int MaxNameLength = 50;
+        private const int MaxNameLength = 50;
 
         /// <summary>
         /// True when the name is not blank, has no leading or trailing space, is at most
@@ -30,8 +29,7 @@ namespace CDF
                 reason = fieldCaption + " must not be longer than " + MaxNameLength + " characters.";
             else
             {
-                int bad = name.IndexOfAny(Path.GetInvalidFileNameChars());
-                if (bad < 0) bad = name.IndexOfAny(new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' });
+                int bad = name.IndexOfAny(new char[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' });
                 if (bad >= 0)
                     reason = fieldCaption + " must not contain the character '" + name[bad] + "'.";
             }

@@ -2,8 +2,8 @@
 // here). Only the members that QuaveTra.Util.ExportPDF calls; nothing here talks to Excel.
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlFixedFormatType { xlTypePDF = 0, xlTypeXPS = 1 }
-    public enum XlFixedFormatQuality { xlQualityStandard = 0, xlQualityMinimum = 1 }
+    public enum XlFixedFormatType { xlTypePDF = 0 }
+    public enum XlFixedFormatQuality { xlQualityStandard = 0 }
 
     public interface Workbook
     {

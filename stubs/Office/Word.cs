@@ -2,11 +2,11 @@
 // here). Only the members that QuaveTra.Util.ExportPDF calls; nothing here talks to Word.
 namespace Microsoft.Office.Interop.Word
 {
-    public enum WdExportFormat { wdExportFormatPDF = 17, wdExportFormatXPS = 18 }
-    public enum WdExportOptimizeFor { wdExportOptimizeForPrint = 0, wdExportOptimizeForOnScreen = 1 }
-    public enum WdExportRange { wdExportAllDocument = 0, wdExportSelection = 1, wdExportCurrentPage = 2, wdExportFromTo = 3 }
-    public enum WdExportCreateBookmarks { wdExportCreateNoBookmarks = 0, wdExportCreateHeadingBookmarks = 1, wdExportCreateWordBookmarks = 2 }
-    public enum WdExportItem { wdExportDocumentContent = 0, wdExportDocumentWithMarkup = 7 }
+    public enum WdExportFormat { wdExportFormatPDF = 17 }
+    public enum WdExportOptimizeFor { wdExportOptimizeForPrint = 0 }
+    public enum WdExportRange { wdExportAllDocument = 0 }
+    public enum WdExportCreateBookmarks { wdExportCreateHeadingBookmarks = 1 }
+    public enum WdExportItem { wdExportDocumentContent = 0 }
     public enum WdOpenFormat { wdOpenFormatDocument = 1 }
     public enum WdDocumentDirection { wdLeftToRight = 0 }
     public enum WdSaveOptions { wdDoNotSaveChanges = 0 }

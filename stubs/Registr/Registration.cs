@@ -5,9 +5,9 @@ namespace Registr
 {
     public static class Registration
     {
-        public static RegistrationItem SelectedBrand { get; set; } = new RegistrationItem();
+        public static RegistrationItem SelectedBrand { get; } = new RegistrationItem();
 
-        public static RegistrationItem SelectedSubRegion { get; set; } = new RegistrationItem();
+        public static RegistrationItem SelectedSubRegion { get; } = new RegistrationItem();
     }
 
     /// <summary>A brand or a sub-region, known by its code.</summary>

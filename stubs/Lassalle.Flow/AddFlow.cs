@@ -111,7 +111,7 @@ namespace Lassalle.Flow
 
         protected Item()
         {
-            Children = new NodeCollection(this);
+            Children = new NodeCollection(null);
         }
 
         /// <summary>The diagram the item is on, or null.</summary>
@@ -540,11 +540,9 @@ namespace Lassalle.Flow
     public class NodeCollection : IEnumerable<Node>
     {
         private readonly AddFlow flow;
-        private readonly Item parent;
         internal readonly List<Node> list = new List<Node>();
 
         internal NodeCollection(AddFlow flow) { this.flow = flow; }
-        internal NodeCollection(Item parent) { this.parent = parent; }
 
         private List<Node> Current
         {
@@ -555,11 +553,10 @@ namespace Lassalle.Flow
 
         public Node this[int index] { get { return Current[index]; } }
 
-        /// <summary>Puts the node on the diagram, or makes it a label of the item.</summary>
+        /// <summary>Puts the node on the diagram.</summary>
         public void Add(Node node)
         {
-            if (flow != null) flow.Put(node);
-            else node.Parent = parent;
+            flow.Put(node);
         }
 
         /// <summary>Removes every node in the collection from its diagram.</summary>
@@ -593,8 +590,6 @@ namespace Lassalle.Flow
         private readonly AddFlow flow;
 
         internal ItemCollection(AddFlow flow) { this.flow = flow; }
-
-        public int Count { get { return flow.items.Count; } }
 
         public IEnumerator<Item> GetEnumerator() { return flow.items.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -650,7 +645,6 @@ namespace Lassalle.Flow
         {
             if (org.owner != this) Put(org);
             if (dst.owner != this) Put(dst);
-            if (link.owner != null) link.Remove();
             link.org = org;
             link.dst = dst;
             org.links.Add(link);

@@ -11,10 +11,6 @@ namespace DRARATO.Model
 {
     public class MyLink : Link
     {
-        public MyLink()
-        {
-        }
-
         internal MyLink(MyNode org, MyNode dst)
         {
             MyOrg = org;

@@ -63,10 +63,6 @@ namespace DRARATO.Model
         {
         }
 
-        public MyNodeYP() : this(false)
-        {
-        }
-
         public override int MinChildCount
         {
             get { return IsCP ? 1 : 2; }

@@ -90,13 +90,13 @@ namespace DRARATO.Model
     }
 
     /// <summary>
-    /// Saved link: pipe values, route and colour; its ends are named by node id.
+    /// Saved link: pipe values, route and colour; it names the node it leaves by that node's id
+    /// (the node it enters is the one holding it).
     /// </summary>
     [Serializable]
     public class tmpMyLink
     {
         private tmpMyNode org;
-        private tmpMyNode dst;
 
         [XmlIgnore]
         public tmpMyNode Org
@@ -106,14 +106,9 @@ namespace DRARATO.Model
         }
 
         [XmlIgnore]
-        public tmpMyNode Dst
-        {
-            get { return dst; }
-            set { dst = value; DstID = value == null ? null : value.SequenceID; }
-        }
+        public tmpMyNode Dst { get; set; }
 
         public string OrgID { get; set; }
-        public string DstID { get; set; }
 
         public List<PointF> Points { get; set; }
         public LineStyle Style { get; set; }
@@ -208,12 +203,6 @@ namespace DRARATO.Model
         /// </summary>
         public void AddChildNode(tmpMyNode child, int index)
         {
-            if (index >= ChildNodes.Length)
-            {
-                tmpMyNode[] slots = ChildNodes;
-                Array.Resize(ref slots, index + 1);
-                ChildNodes = slots;
-            }
             ChildNodes[index] = child;
         }
 

@@ -63,24 +63,9 @@ namespace DRARATO.MyPipingBLL
         /// </summary>
         public double GetMaxLengthODU2Branch(double length, MyNode node)
         {
-            if (node == null || node is MyNodeYP)
-            {
-                return length;
-            }
-            double max = length;
-            if (node is MyNodeParental)
-            {
-                foreach (MyNode child in (node as MyNodeParental).GetChildNodes(null))
-                {
-                    double linkLength = 0;
-                    foreach (MyLink link in child.GetInlinks(node))
-                    {
-                        linkLength = Math.Max(linkLength, link.Length);
-                    }
-                    max = Math.Max(max, GetMaxLengthODU2Branch(length + linkLength, child));
-                }
-            }
-            return max;
+            List<double> lengths = new List<double> { length };
+            CollectRunLengths(node, length, lengths, n => n is MyNodeYP || !(n is MyNodeParental));
+            return lengths.Max();
         }
 
         /// <summary>
@@ -89,11 +74,7 @@ namespace DRARATO.MyPipingBLL
         /// </summary>
         public double GetMaxPipeLengthOfNodeOut(MyNodeOut nodeOut, bool isEq = false)
         {
-            if (nodeOut == null || nodeOut.PipeLengthes == null || nodeOut.PipeLengthes.Length == 0)
-            {
-                return 0;
-            }
-            return nodeOut.PipeLengthes.Max();
+            return nodeOut.PipeLengthes.DefaultIfEmpty(0).Max();
         }
 
         /// <summary>
@@ -108,13 +89,17 @@ namespace DRARATO.MyPipingBLL
                 return 0;
             }
             List<double> lengths = new List<double>();
-            CollectRunLengths(firstYP, 0, lengths);
+            CollectRunLengths(firstYP, 0, lengths, n => n is INodeInLike);
             return lengths.Count == 0 ? 0 : lengths.Max() - lengths.Min();
         }
 
-        private void CollectRunLengths(MyNode node, double length, List<double> lengths)
+        /// <summary>
+        /// Adds to lengths the length of each run from node down to a node that isEnd accepts,
+        /// starting from length (m); the longest pipe counts where a node has several from its parent.
+        /// </summary>
+        private void CollectRunLengths(MyNode node, double length, List<double> lengths, Predicate<MyNode> isEnd)
         {
-            if (node is INodeInLike)
+            if (isEnd(node))
             {
                 lengths.Add(length);
                 return;
@@ -134,7 +119,7 @@ namespace DRARATO.MyPipingBLL
                 {
                     linkLength = Math.Max(linkLength, link.Length);
                 }
-                CollectRunLengths(child, length + linkLength, lengths);
+                CollectRunLengths(child, length + linkLength, lengths, isEnd);
             }
         }
 

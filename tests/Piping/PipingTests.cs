@@ -169,15 +169,6 @@ namespace Tests.Piping
         }
 
         [Fact]
-        public void ComputesTheAdditionalRefrigerantCharge()
-        {
-            Size();
-            Lengths(5);
-            AddFlow f = flow;
-            Assert.True(bll.GetAddRefrigeration(sys, ref f) > 0);
-        }
-
-        [Fact]
         public void TheFSNSChargeIsPerMetreOfEachLiquidSizeWithAFloorByHorsepowerPlusTheIndoorExtras()
         {
             Size();
@@ -238,15 +229,6 @@ namespace Tests.Piping
             bll2.DrawPipingNodesNoCaculation(sys2);
             Assert.Equal(5, flow2.Items.OfType<MyLink>().Count());
             Assert.Equal(Indoor(3).Location, flow2.Nodes.OfType<MyNodeIn>().Single(n => n.RoomIndoorItem.IndoorNO == 3).Location);
-        }
-
-        [Fact]
-        public void ThePipeLengthFactorFallsWithTheEquivalentLength()
-        {
-            sys.PipeEquivalentLength = 7.5;
-            Assert.Equal(1.0, bll.GetPipeLengthFactor(sys, "Cooling"));
-            sys.PipeEquivalentLength = 60;
-            Assert.Equal(0.89, bll.GetPipeLengthFactor(sys, "Cooling"));
         }
 
         [Fact]

@@ -21,11 +21,8 @@ namespace DRARATO.DAL
         private const string PipingFile = "Piping.xml";
         private const string RuleFile = "Rule.xml";
 
-        private Project thisProject;
-
         public PipingDAL(Project p)
         {
-            this.thisProject = p;
         }
 
         /// <summary>
@@ -298,9 +295,9 @@ namespace DRARATO.DAL
         }
 
         /// <summary>
-        /// A rule value of a series as the caller's type: double (one number), double[][] (rows
-        /// separated by ';', values by ','), or Dictionary&lt;double, double[]&gt; (entries
-        /// separated by ';', each "key:v1,v2"). The default of T when the series has no such rule.
+        /// A rule value of a series as the caller's type: double[][] (rows separated by ';',
+        /// values by ','), or Dictionary&lt;double, double[]&gt; (entries separated by ';', each
+        /// "key:v1,v2"). The default of T when the series has no such rule.
         /// </summary>
         public T GetDRARATO_RuleValue<T>(string series, RuleType rule)
         {
@@ -311,7 +308,7 @@ namespace DRARATO.DAL
             {
                 value = text.Split(';').Select(ToNumbers).ToArray();
             }
-            else if (typeof(T) == typeof(Dictionary<double, double[]>))
+            else
             {
                 Dictionary<double, double[]> dic = new Dictionary<double, double[]>();
                 foreach (string entry in text.Split(';'))
@@ -320,10 +317,6 @@ namespace DRARATO.DAL
                     dic.Add(double.Parse(pair[0], CultureInfo.InvariantCulture), ToNumbers(pair[1]));
                 }
                 value = dic;
-            }
-            else
-            {
-                value = Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
             }
             return (T)value;
         }

@@ -24,17 +24,15 @@ namespace DRARATO.BLL
         }
 
         /// <summary>
-        /// The fresh-air unit of the given type, product type and series, found by its full
-        /// model or, when byBrandModel is set, by its model name under the brand (Model_Jalrarel
-        /// for brand "Y", else Model_Draviria). UniqueOutdoorName lists the outdoor model names
+        /// The fresh-air unit of the given full model, type, product type and series (its only
+        /// caller passes false for byBrandModel). UniqueOutdoorName lists the outdoor model names
         /// it connects to one to one, separated by '/'. Null when there is none.
         /// </summary>
         public Indoor GetFreshAirItem(string model, string type, bool byBrandModel, string productType, string series)
         {
-            string modelColumn = !byBrandModel ? "ModelFull" : _brandCode == "Y" ? "Model_Jalrarel" : "Model_Draviria";
             DataRow dr = CatalogueData.Rows(File, "Indoor", r =>
                 CatalogueData.Text(r, "BrandCode") == _brandCode && CatalogueData.Text(r, "RegionCode") == _subRegionCode
-                && CatalogueData.Text(r, modelColumn) == model && CatalogueData.Text(r, "UnitType") == type
+                && CatalogueData.Text(r, "ModelFull") == model && CatalogueData.Text(r, "UnitType") == type
                 && CatalogueData.Text(r, "ProductType") == productType && CatalogueData.Text(r, "Series") == series).FirstOrDefault();
             if (dr == null) return null;
             Indoor item = new Indoor();

@@ -45,7 +45,8 @@ namespace DRARATO
 
         /// <summary>
         /// Loads the project, opens the dialog the arguments name and saves the project when the
-        /// dialog closes with OK. Returns the exit code: 0 when the dialog ran, 1 on any error.
+        /// dialog closes with OK. Returns the exit code: 0 when the dialog ran, 1 when the
+        /// arguments name nothing to open (a file that cannot be read throws to Main).
         /// </summary>
         public static int Run(string[] args)
         {
@@ -55,16 +56,7 @@ namespace DRARATO
                 return 1;
             }
             string path = args[0];
-            Project project;
-            try
-            {
-                project = LoadProject(path);
-            }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is InvalidOperationException)
-            {
-                Console.Error.WriteLine("Cannot read the project file " + path + ": " + (ex.InnerException ?? ex).Message);
-                return 1;
-            }
+            Project project = LoadProject(path);
             Registration.SelectedBrand.Code = project.BrandCode;
             Registration.SelectedSubRegion.Code = project.SubRegionCode;
 

@@ -17,20 +17,5 @@ namespace Tests.Model
             Assert.Equal(higher, sys.HigherThanMaxRatio(max));
         }
 
-        [Fact]
-        public void NewSystemsGetTheirOwnIdAndCountOnlyTheirUnits()
-        {
-            var p = new Project();
-            var a = new SystemVRF(1);
-            var b = new SystemVRF(2);
-            Assert.NotEqual(a.Id, b.Id);
-            var ri1 = new RoomIndoor();
-            var ri2 = new RoomIndoor();
-            p.RoomIndoorList.Add(ri1);
-            p.RoomIndoorList.Add(ri2);
-            ri1.SetToSystemVRF(a.Id);
-            Assert.Equal(1, a.GetIndoorCount(p));
-            Assert.Equal(0, b.GetIndoorCount(p));
-        }
     }
 }

@@ -36,6 +36,16 @@ namespace DRARATO.BLL
                 && CatalogueData.Text(r, "ProductType") == productType && CatalogueData.Text(r, "Series") == series).FirstOrDefault();
             if (dr == null) return null;
             Indoor item = new Indoor();
+            Fill(item, dr);
+            item.Flag = CatalogueData.Text(dr, "Flag") == string.Empty ? IndoorType.Indoor : (IndoorType)Enum.Parse(typeof(IndoorType), CatalogueData.Text(dr, "Flag"));
+            return item;
+        }
+
+        /// <summary>
+        /// Copies the columns an indoor unit and an AHU share into the item.
+        /// </summary>
+        internal static void Fill(Indoor item, DataRow dr)
+        {
             item.ModelFull = CatalogueData.Text(dr, "ModelFull");
             item.Model_Draviria = CatalogueData.Text(dr, "Model_Draviria");
             item.Model_Jalrarel = CatalogueData.Text(dr, "Model_Jalrarel");
@@ -43,13 +53,11 @@ namespace DRARATO.BLL
             item.ProductType = CatalogueData.Text(dr, "ProductType");
             item.Type = CatalogueData.Text(dr, "UnitType");
             item.UniqueOutdoorName = CatalogueData.Text(dr, "UniqueOutdoorName");
-            item.Flag = CatalogueData.Text(dr, "Flag") == string.Empty ? IndoorType.Indoor : (IndoorType)Enum.Parse(typeof(IndoorType), CatalogueData.Text(dr, "Flag"));
             item.Horsepower = CatalogueData.Number(dr, "Horsepower");
             item.CoolingCapacity = CatalogueData.Number(dr, "CoolingCapacity");
             item.HeatingCapacity = CatalogueData.Number(dr, "HeatingCapacity");
             item.LiquidPipe = CatalogueData.Text(dr, "LiquidPipe");
             item.GasPipe = CatalogueData.Text(dr, "GasPipe");
-            return item;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace DRARATO.DAL
         /// <summary>
         /// Folder of the catalogue files.
         /// </summary>
-        public static string DataDirectory
+        private static string DataDirectory
         {
             get { return Application.StartupPath + ConfigurationManager.AppSettings["DataDirectory"]; }
         }
@@ -30,7 +30,7 @@ namespace DRARATO.DAL
         /// The table of the given name in the given catalogue file (e.g. "Outdoor.xml"), or null
         /// when the file has no such table.
         /// </summary>
-        public static DataTable GetTable(string fileName, string tableName)
+        private static DataTable GetTable(string fileName, string tableName)
         {
             DataSet ds;
             lock (cache)

@@ -34,7 +34,7 @@ namespace DRARATO.Model.SystemSetting
 
     /// <summary>
     /// Defaults of a new system: the name prefix (the system number is appended), the outdoor dry
-    /// and wet bulb temperatures (°C), the relative humidity in heating (%) and the inlet water
+    /// and wet bulb temperatures (°C), the relative humidities (%) and the inlet water
     /// temperatures of a water-source system (°C).
     /// </summary>
     public class DefaultSetting
@@ -46,6 +46,7 @@ namespace DRARATO.Model.SystemSetting
         public double outdoorHeatingRH = 87;
         public double outdoorCoolingIW = 30;
         public double outdoorHeatingIW = 20;
+        public double indoorCoolingRH = 50;
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 /*
- * Series-family tests shared by the selection engine and the piping engine. Each works on the
- * series text alone; a null or empty series belongs to no family.
+ * Series-family tests shared by the selection engine and the piping engine, and the piping
+ * engine's fresh-air test of a system. The series tests work on the series text alone; a null or
+ * empty series belongs to no family.
  */
 using DRARATO.Model;
 

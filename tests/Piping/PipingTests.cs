@@ -232,6 +232,15 @@ namespace Tests.Piping
         }
 
         [Fact]
+        public void ThePipeLengthFactorFallsWithTheEquivalentLength()
+        {
+            sys.PipeEquivalentLength = 7.5;
+            Assert.Equal(1.0, bll.GetPipeLengthFactor(sys, "Cooling"));
+            sys.PipeEquivalentLength = 60;
+            Assert.Equal(0.89, bll.GetPipeLengthFactor(sys, "Cooling"));
+        }
+
+        [Fact]
         public void AnIndoorUnitMoreThan15MetresBehindACHBoxGetsTheNextLiquidSize()
         {
             MyNodeCH ch = bll.InsertCHBox(Indoor(1));

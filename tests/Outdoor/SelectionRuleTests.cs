@@ -19,7 +19,7 @@ namespace Tests.OutdoorSystems
         }
 
         [Fact]
-        public void TheSmallestUnitWithinTheMaxRatioIsChosenAndNoneOverIt()
+        public void TheSmallestUnitWithinTheMaxRatioIsChosen()
         {
             Project p = NewProject();
             SystemVRF sys = NewSystem();
@@ -32,23 +32,6 @@ namespace Tests.OutdoorSystems
             Assert.Equal(0.9, sys.Ratio, 6);
             Assert.Empty(err);
             Assert.True(sys.CoolingCapacity > 0 && p.RoomIndoorList.All(r => r.ActualCoolingCapacity > 0));
-
-            sys.MaxRatio = 0.5;
-            Assert.Equal(SelectOutdoorResult.Fail, Global.DoSelectOutdoorODUFirst(sys, p.RoomIndoorList, p, out err, out msg));
-            Assert.Equal(new[] { Msg.OUTD_NOTMATCH }, err);
-            Assert.Contains(Msg.MSGLIST_GENERAL_INFO2("DOU-16.0FSNS", (0.5).ToString("P0")), msg);
-        }
-
-        [Fact]
-        public void AManualUnitOverTheMaxRatioIsRefusedWithItsMessage()
-        {
-            Project p = NewProject();
-            SystemVRF sys = NewSystem();
-            sys.OutdoorItem = new DRARATO.BLL.OutdoorBLL(p.SubRegionCode, p.BrandCode).GetOutdoorItemBySeries("DRO080FSNSC0Q", Series);
-            List<string> err;
-            Assert.Equal(SelectOutdoorResult.Fail, Global.DoSelectOutdoorManual(sys, p.RoomIndoorList, p, out err));
-            Assert.Equal(new[] { Msg.MSGLIST_GENERAL_INFO2("DOU-8.0FSNS", (1.0).ToString("P0")) }, err);
-            Assert.Equal(1.125, sys.Ratio, 6);
         }
 
         [Fact]

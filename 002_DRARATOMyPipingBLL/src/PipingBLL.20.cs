@@ -52,10 +52,14 @@ namespace DRARATO.MyPipingBLL
 
         /// <summary>
         /// Height limits between the outdoor unit and the indoor units that differ from the outdoor
-        /// unit's own: none are kept in the catalogue, so the outdoor unit's limits stand.
+        /// unit's own: an outdoor unit of the series that the outdoor dialog lets stand up to 110 m
+        /// above the indoor units (FSNS, FSNP, FSXNS, FSXNP, JTOH-BS1, JTOR-BS1) may do so.
         /// </summary>
         public void SpecialHighDifferenceLimitationBetweenOduAndIdu(SystemVRF sysItem)
         {
+            string series = sysItem.OutdoorItem.Series;
+            if (new[] { "FSNS", "FSNP", "FSXNS", "FSXNP", "JTOH-BS1", "JTOR-BS1" }.Any(series.Contains))
+                sysItem.MaxOutdoorAboveHeight = 110;
         }
 
         /// <summary>

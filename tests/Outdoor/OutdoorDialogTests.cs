@@ -104,7 +104,7 @@ namespace Tests.OutdoorSystems
         }
 
         [Fact]
-        public void SetLengthStoresThePipingInputAndTheLengthFactorAndOKKeepsTheHeightLimit()
+        public void SetLengthStoresThePipingInputTheLengthFactorAndTheHeightLimit()
         {
             Project p = NewProject();
             using (frmAddOutdoor f = new frmAddOutdoor(p))
@@ -124,12 +124,8 @@ namespace Tests.OutdoorSystems
                 Assert.InRange(factor, 0.5, 0.99);
                 Assert.Equal(factor.ToString("n3"), Ctl<Label>(f, "jclblPipingFactorValue").Text);
                 Assert.Equal(22.4 * factor, sys.CoolingCapacity, 6);
-                Assert.Equal(50, sys.MaxOutdoorAboveHeight);
-
-                Ctl<TabControl>(f, "tapPageTrans1").SelectedIndex = 0;
-                string question = ConfirmingOK(() => Ctl<Button>(f, "jcbtnOK").PerformClick());
-                Assert.Contains(Msg.PIPING_DIFF_INABOVE(""), question);
-                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                // The series may stand up to 110 m above its indoor units.
+                Assert.Equal(110, sys.MaxOutdoorAboveHeight);
             }
         }
 

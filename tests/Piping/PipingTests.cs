@@ -146,11 +146,11 @@ namespace Tests.Piping
         public void AHeightDifferenceOverTheLimitIsAnError()
         {
             Size();
-            // All three units 50 m below the outdoor unit, its limit.
+            // All three units 110 m below the outdoor unit, the limit of its series.
             foreach (RoomIndoor r in project.RoomIndoorList)
             {
                 r.PositionType = PipingPositionType.Down.ToString();
-                r.HeightDiff = 50;
+                r.HeightDiff = 110;
             }
             RoomIndoor ri = Indoor(2).RoomIndoorItem;
             var nodes = new List<MyNode>();
@@ -158,12 +158,12 @@ namespace Tests.Piping
             bll.StatisticsSystem_HighDiff(sys, nodes);
             Assert.Equal(PipingErrors.OK, bll.ValidateSystemHighDifference(sys));
 
-            ri.HeightDiff = 51;
+            ri.HeightDiff = 111;
             bll.StatisticsSystem_HighDiff(sys, nodes);
             Assert.Equal(PipingErrors.MAX_HIGHDIFF_UPPER, bll.ValidateSystemHighDifference(sys));
 
             // Between the units the limit is 30 m.
-            ri.HeightDiff = 19;
+            ri.HeightDiff = 79;
             bll.StatisticsSystem_HighDiff(sys, nodes);
             Assert.Equal(PipingErrors.MAX_HIGHDIFF_INDOOR, bll.ValidateSystemHighDifference(sys));
         }

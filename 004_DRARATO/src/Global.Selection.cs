@@ -285,8 +285,8 @@ namespace DRARATO
         private static void SetPipeLengthFactors(SystemVRF sysItem, PipingBLL pipBll)
         {
             pipBll.SetHighDifferenceLimitationValue(sysItem);
-            sysItem.PipingLengthFactor = Convert.ToDouble(pipBll.GetPipeLengthFactor(sysItem, "Cooling"));
-            sysItem.PipingLengthFactor_H = Convert.ToDouble(pipBll.GetPipeLengthFactor(sysItem, "Heating"));
+            sysItem.PipingLengthFactor = pipBll.GetPipeLengthFactor(sysItem, "Cooling");
+            sysItem.PipingLengthFactor_H = pipBll.GetPipeLengthFactor(sysItem, "Heating");
         }
 
         /// <summary>

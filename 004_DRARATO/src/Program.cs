@@ -108,12 +108,18 @@ namespace DRARATO
             return 0;
         }
 
-        /// <summary>Reads a project file written by SaveProject (or by hand).</summary>
+        /// <summary>
+        /// Reads a project file written by SaveProject (or by hand); the units of each item group
+        /// are the project's own units of those numbers.
+        /// </summary>
         public static Project LoadProject(string path)
         {
             using (FileStream fs = File.OpenRead(path))
             {
-                return (Project)new XmlSerializer(typeof(Project)).Deserialize(fs);
+                Project project = (Project)new XmlSerializer(typeof(Project)).Deserialize(fs);
+                foreach (RoomIndoor ri in project.RoomIndoorList)
+                    ri.IndoorItemGroup = ri.IndoorItemGroup?.ConvertAll(g => project.RoomIndoorList.Find(p => p.IndoorNO == g.IndoorNO));
+                return project;
             }
         }
 

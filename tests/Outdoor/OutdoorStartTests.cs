@@ -74,5 +74,35 @@ namespace Tests.OutdoorSystems
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void ItemGroupsComeBackFromTheProjectFileAsTheProjectsOwnUnitsAndFreeUnitsStayFree()
+        {
+            Project project = NewProject();
+            RoomIndoor[] pair = { project.RoomIndoorList[1], project.RoomIndoorList[2] };
+            foreach (RoomIndoor ri in pair) ri.IndoorItemGroup = pair.ToList();
+            string path = Path.GetTempFileName();
+            try
+            {
+                DRARATO.Program.SaveProject(project, path);
+                Assert.Equal(0, Start(f =>
+                {
+                    DragToSystem(f, 1);
+                    Assert.Contains("IU-3", ConfirmingOK(() => DragToSystem(f, 2)));
+                    DragBack(f, 1);
+                    Assert.Equal(new[] { 1 }, Ctl<ListView>(f, "lvIndoorList").Items.Cast<ListViewItem>().Select(i => ((RoomIndoor)i.Tag).IndoorNO));
+                    Assert.Equal(2, Ctl<TreeView>(f, "tvOutdoor").Nodes[0].Nodes.Count);
+                    Ctl<Button>(f, "jcbtnOK").PerformClick();
+                }, path));
+                Project saved = DRARATO.Program.LoadProject(path);
+                Assert.Null(saved.RoomIndoorList[0].IndoorItemGroup);
+                Assert.True(string.IsNullOrEmpty(saved.RoomIndoorList[0].SystemID));
+                Assert.Same(saved.RoomIndoorList[2], saved.RoomIndoorList[1].IndoorItemGroup[1]);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

@@ -6,6 +6,8 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Serialization;
 
 namespace DRARATO.Model
 {
@@ -52,7 +54,20 @@ namespace DRARATO.Model
         /// <summary>
         /// The units that must stay in one system with this one; null when it has no partners.
         /// </summary>
+        [XmlIgnore]
         public List<RoomIndoor> IndoorItemGroup { get; set; }
+
+        /// <summary>
+        /// IndoorItemGroup as the project file holds it: the IndoorNO of each unit of the group.
+        /// Read back, an empty group is none, and each number stands for its unit until
+        /// Program.LoadProject puts the project's own unit in its place.
+        /// </summary>
+        [XmlArray("IndoorItemGroup"), XmlArrayItem("IndoorNO")]
+        public int[] IndoorItemGroupNO
+        {
+            get { return IndoorItemGroup?.Select(p => p.IndoorNO).ToArray(); }
+            set { IndoorItemGroup = value == null || value.Length == 0 ? null : value.Select(n => new RoomIndoor { IndoorNO = n }).ToList(); }
+        }
 
         /// <summary>
         /// Indoor design conditions, °C.

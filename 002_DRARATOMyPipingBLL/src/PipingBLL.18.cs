@@ -145,9 +145,9 @@ namespace DRARATO.MyPipingBLL
                             specL_Normal = specL;
                         }
                     }
-                    // The isHitachi flag chooses which of the kit's two model columns becomes the
+                    // The isDraviria flag chooses which of the kit's two model columns becomes the
                     // node model. The same choice is repeated for every kit type below.
-                    RYP.Model = isHitachi ? branchkit.Model_Hitachi : branchkit.Model_York;
+                    RYP.Model = isDraviria ? branchkit.Model_Draviria : branchkit.Model_York;
                 }
                 else
                 {
@@ -243,7 +243,7 @@ namespace DRARATO.MyPipingBLL
                             utilPiping.setItemWarning(YP);
                             return;
                         }
-                        YP.Model = isHitachi ? branchkit.Model_Hitachi : branchkit.Model_York;
+                        YP.Model = isDraviria ? branchkit.Model_Draviria : branchkit.Model_York;
                     }
                 }
                 else
@@ -258,7 +258,7 @@ namespace DRARATO.MyPipingBLL
                             utilPiping.setItemWarning(YP);
                             return;
                         }
-                        YP.Model = isHitachi ? branchkit.Model_Hitachi : branchkit.Model_York;
+                        YP.Model = isDraviria ? branchkit.Model_Draviria : branchkit.Model_York;
                     }
                     else if (!YP.IsFirstYP)
                     {
@@ -543,7 +543,7 @@ namespace DRARATO.MyPipingBLL
 
                 // Actual and Normal specs come from the same box record, so the two sets are
                 // identical here.
-                MultiCHBox.Model = isHitachi ? multiCHBox.Model_Hitachi : multiCHBox.Model_York;
+                MultiCHBox.Model = isDraviria ? multiCHBox.Model_Draviria : multiCHBox.Model_York;
                 if (!(parent is MyNodeOut))
                 {
                     foreach (MyLink link in linkList_in)
@@ -619,7 +619,7 @@ namespace DRARATO.MyPipingBLL
                     }
                 }
 
-                CHBox.Model = isHitachi ? changeOverKit.Model_Hitachi : changeOverKit.Model_York;
+                CHBox.Model = isDraviria ? changeOverKit.Model_Draviria : changeOverKit.Model_York;
                 if (!(parent is MyNodeOut))
                 {
                     foreach (MyLink link in linkList_in)

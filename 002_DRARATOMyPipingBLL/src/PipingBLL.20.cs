@@ -28,11 +28,6 @@ namespace DRARATO.MyPipingBLL
         private float legendLeft;
 
         /// <summary>
-        /// True shows the kits' Model_Hitachi names, false their Model_York names.
-        /// </summary>
-        private bool isHitachi = false;
-
-        /// <summary>
         /// Folder of the node images ("&lt;element name&gt;.png").
         /// </summary>
         private string PipingImageDir = MyConfig.PipingNodeImageDirectory;

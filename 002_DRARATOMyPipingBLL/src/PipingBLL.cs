@@ -927,7 +927,7 @@ namespace DRARATO.MyPipingBLL
         #endregion
 
         /// <summary>
-        /// Resets node colours so warnings from a previous run do not remain. The outdoor node is
+        /// Resets node and pipe colours so warnings from a previous run do not remain. The outdoor node is
         /// made transparent first, then setItemDefault also runs on it, since it is a MyNode.
         /// </summary>
         public void SetDefaultColor(AddFlow addFlowPiping)

@@ -124,7 +124,7 @@ namespace Tests.Piping
             Assert.Equal("25.4", first.GetInlinks().Single().SpecG_l);
             Assert.Equal("6.35", Indoor(1).GetInlinks().Single().SpecL);
             Assert.Equal("9.52", Indoor(3).GetInlinks().Single().SpecL);
-            Assert.False(string.IsNullOrEmpty(first.GetChildNodes().OfType<MyNodeYP>().Single().Model));
+            Assert.Equal("DBK-T10", first.GetChildNodes().OfType<MyNodeYP>().Single().Model);
         }
 
         [Fact]
@@ -140,6 +140,11 @@ namespace Tests.Piping
             Assert.Equal(PipingErrors.WARN_ACTLENGTH, bll.ValidatePipeLength(sys, flow));
             Assert.Equal(util.colorWarning, link.DrawColor);
             Assert.NotEqual(util.colorWarning, Indoor(1).GetInlinks().Single().DrawColor);
+
+            // Put back, the next run leaves no pipe in the warning colour.
+            link.Length = 5;
+            Assert.Equal(PipingErrors.OK, bll.ValidatePipeLength(sys, flow));
+            Assert.Equal(util.colorDefault, link.DrawColor);
         }
 
         [Fact]

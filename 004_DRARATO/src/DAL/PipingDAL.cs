@@ -129,7 +129,7 @@ namespace DRARATO.DAL
             kit.LowPressureGasPipe = CatalogueData.Text(dr, "LowPressureGasPipe");
             kit.HighPressureGasPipe = CatalogueData.Text(dr, "HighPressureGasPipe");
             kit.Model_York = CatalogueData.Text(dr, "Model_York");
-            kit.Model_Hitachi = CatalogueData.Text(dr, "Model_Hitachi");
+            kit.Model_Draviria = CatalogueData.Text(dr, "Model_Draviria");
             kit.SizeUP = CatalogueData.Text(dr, "SizeUP");
             kit.MaxTotalCHIndoorPipeLength = CatalogueData.Number(dr, "MaxTotalCHIndoorPipeLength");
             kit.MaxTotalCHIndoorPipeLength_MaxIU = CatalogueData.Number(dr, "MaxTotalCHIndoorPipeLength_MaxIU");
@@ -161,7 +161,7 @@ namespace DRARATO.DAL
             box.LowPressureGasPipe = CatalogueData.Text(dr, "LowPressureGasPipe");
             box.HighPressureGasPipe = CatalogueData.Text(dr, "HighPressureGasPipe");
             box.Model_York = CatalogueData.Text(dr, "Model_York");
-            box.Model_Hitachi = CatalogueData.Text(dr, "Model_Hitachi");
+            box.Model_Draviria = CatalogueData.Text(dr, "Model_Draviria");
             box.MaxTotalCHIndoorPipeLength = CatalogueData.Number(dr, "MaxTotalCHIndoorPipeLength");
             box.MaxTotalCHIndoorPipeLength_MaxIU = CatalogueData.Number(dr, "MaxTotalCHIndoorPipeLength_MaxIU");
             box.PowerSupply = CatalogueData.Text(dr, "PowerSupply");
@@ -365,7 +365,6 @@ namespace DRARATO.DAL
             kit.HighPressureGasPipe = CatalogueData.Text(dr, "HighPressureGasPipe");
             kit.Model_Draviria = CatalogueData.Text(dr, "Model_Draviria");
             kit.Model_York = CatalogueData.Text(dr, "Model_York");
-            kit.Model_Hitachi = CatalogueData.Text(dr, "Model_Hitachi");
             // Connection kits have no size-up step and no pipe system of their own.
             kit.SizeUP = dr.Table.Columns.Contains("SizeUP") ? CatalogueData.Text(dr, "SizeUP") : string.Empty;
             kit.Type = dr.Table.Columns.Contains("Type") ? CatalogueData.Text(dr, "Type")

@@ -17,8 +17,6 @@ namespace DRARATO.Model
 
         public string Model_York { get; set; }
 
-        public string Model_Hitachi { get; set; }
-
         /// <summary>
         /// "TRUE" when the kit row is already the sized-up one, "FALSE" when a larger kit may
         /// replace it.

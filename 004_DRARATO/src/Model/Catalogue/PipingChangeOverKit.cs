@@ -12,7 +12,7 @@ namespace DRARATO.Model
 
         public string Model_York { get; set; }
 
-        public string Model_Hitachi { get; set; }
+        public string Model_Draviria { get; set; }
 
         /// <summary>
         /// "FALSE" when no sized-up box exists for this one.

@@ -14,7 +14,7 @@ namespace DRARATO.Model
 
         public string Model_York { get; set; }
 
-        public string Model_Hitachi { get; set; }
+        public string Model_Draviria { get; set; }
 
         public double MaxTotalCHIndoorPipeLength { get; set; }
 

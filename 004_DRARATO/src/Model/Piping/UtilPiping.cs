@@ -430,10 +430,14 @@ namespace DRARATO.Model
 
         /// <summary>
         /// Normal look of a node: branch kits filled with the kit colour, others outlined with the
-        /// pipe colour.
+        /// pipe colour; the pipes into it on the diagram take the pipe colour.
         /// </summary>
         public void setItemDefault(Node n)
         {
+            foreach (Link link in n.InLinks)
+            {
+                link.DrawColor = colorDefault;
+            }
             if (n is MyNodeYP)
             {
                 n.FillColor = colorYP;

@@ -192,6 +192,7 @@ namespace DRARATO.MyPipingBLL
                 string[] sizeSplit = outNodeItem.PipeSize[i].Split('x');
                 if (sizeSplit.Length == 2)
                 {
+                    pipeSize2 = string.Empty;
                     pipeSize1 = "φ" + sizeSplit[0] + ut_pipeSize;
                     pipeSize3 = "φ" + sizeSplit[1] + ut_pipeSize;
 
@@ -307,6 +308,7 @@ namespace DRARATO.MyPipingBLL
             // The graphics object comes from the diagram control so that the measurement matches
             // its rendering.
             SizeF sizeF = g.MeasureString(text, utilPiping.textFont_piping);
+            g.Dispose();
             label.Size = new SizeF(sizeF.Width + 5, sizeF.Height + 3);
             label.Alignment = Alignment.LeftJustifyTOP;
             

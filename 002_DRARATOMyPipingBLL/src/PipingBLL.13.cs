@@ -797,6 +797,7 @@ namespace DRARATO.MyPipingBLL
                         tempOut.PipeColor = tempOut_beforeSave.PipeColor;
                         tempOut.BranchKitColor = tempOut_beforeSave.BranchKitColor;
                         tempOut.NodeBgColor = tempOut_beforeSave.NodeBgColor;
+                        tempOut.TextColor = tempOut_beforeSave.TextColor;
                     }
 
                     sysItem.MyPipingNodeOutTemp = tempOut;

@@ -121,6 +121,8 @@ namespace DRARATO.MyPipingBLL
 
                 sp.AddString(txt, font, 0, 10, rect,
                        strformat);
+                strformat.Dispose();
+                font.Dispose();
                 
             }
             
@@ -860,6 +862,7 @@ namespace DRARATO.MyPipingBLL
             {
                 InsertNodeYP(targetYP.FirstParentNode, targetYP, selNode);
             }
+            MyNode cutNode = selNode;
             //Recheck HR auto insert CHBox
             if (isHR)
             {
@@ -872,12 +875,12 @@ namespace DRARATO.MyPipingBLL
                 }
                 else if (!ExistsCHBoxDownward(selNode))
                 {
-                    InsertCHBox(selNode);
+                    cutNode = InsertCHBox(selNode);
                 }
             }
 
             //Cut old's relation
-            CutOldRelation(selPNode, selNode);
+            CutOldRelation(selPNode, cutNode);
 
         }
         private void DragToNodeCHBox(MyNode selPNode, MyNode selNode, MyNodeCH targetCH, bool isHR)

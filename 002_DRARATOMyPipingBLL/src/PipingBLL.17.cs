@@ -1,7 +1,7 @@
 /*
  * Decides which parts of a VRF system's refrigerant piping tree must be sized up, then picks
  * branch kits and writes their pipe diameters onto the links. CheckAllNodesSizeUp clears every
- * node's NeedSizeUP flag and sets the first branch's IsFirstBranchSizeUp from
+ * node's size-up flags and sets the first branch's IsFirstBranchSizeUp from
  * IsFirstPipeNeedSizeUp. It then flags all other nodes when a height difference exceeds the
  * series' H1H2 rule value. For manually entered lengths on the listed or Gen3 top-flow series, it
  * walks the tree with IsBranchKitNeedSizeUp to set IsSizeUpByL2.
@@ -22,14 +22,15 @@ namespace DRARATO.MyPipingBLL
     public partial class PipingBLL
     {
         /// <summary>
-        /// Only NeedSizeUP is reset up front. IsSizeUpByH2H4 and IsSizeUpByL2 are only ever set to
-        /// true here, so a true value left by an earlier run is not cleared by this method.
+        /// NeedSizeUP, IsSizeUpByH2H4 and IsSizeUpByL2 are reset up front, so flags from an earlier
+        /// run do not carry over.
         /// </summary>
         public void CheckAllNodesSizeUp(SystemVRF sysItem)
         {
             if (sysItem == null || sysItem.OutdoorItem == null) return;
 
             MyNodeOut nodeOut = sysItem.MyPipingNodeOut;
+            if (nodeOut == null) return;
 
             if (nodeOut != null)
             {
@@ -37,6 +38,8 @@ namespace DRARATO.MyPipingBLL
                 EachNode( nodeOut, (node) =>
                 {
                     node.NeedSizeUP = false;
+                    node.IsSizeUpByH2H4 = false;
+                    if (node is MyNodeYP) (node as MyNodeYP).IsSizeUpByL2 = false;
                 }
 
                 );

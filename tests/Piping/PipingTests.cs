@@ -125,6 +125,14 @@ namespace Tests.Piping
             Assert.Equal("6.35", Indoor(1).GetInlinks().Single().SpecL);
             Assert.Equal("9.52", Indoor(3).GetInlinks().Single().SpecL);
             Assert.Equal("DBK-T10", first.GetChildNodes().OfType<MyNodeYP>().Single().Model);
+            // Over the series' H1H2 value the later kits are sized up; back under it they are not.
+            MyNodeYP second = first.GetChildNodes().OfType<MyNodeYP>().Single();
+            sys.MaxIndoorHeightDifferenceLength = 35;
+            bll.CheckAllNodesSizeUp(sys);
+            Assert.True(second.IsSizeUpByH2H4);
+            sys.MaxIndoorHeightDifferenceLength = 0;
+            bll.CheckAllNodesSizeUp(sys);
+            Assert.False(second.IsSizeUpByH2H4);
         }
 
         [Fact]

@@ -356,10 +356,10 @@ namespace DRARATO.MyPipingBLL
                         double.TryParse(link.SpecG_h, out currentGasDiameter);
 
                         // Example: parent 15.88 and current 19.05 gives a cap, and SpecG_h becomes
-                        // the parent's SpecG_l. A current value of 12.7 is left as it is.
+                        // the parent's compared gas size. A current value of 12.7 is left as it is.
                         if (currentGasDiameter > ParentGasDiameter && ParentGasDiameter > 0)
                         {
-                            link.SpecG_h = parentLink.SpecG_l;
+                            link.SpecG_h = ParentGasSpec;
                         }
                     }
                 }
@@ -435,7 +435,8 @@ namespace DRARATO.MyPipingBLL
                     // also set errorType.
                     if (!ahu.IsDxKitStdData && ahu.HEX > 1 && YP.GetChildNodes()[0] is MyNodeAHU)
                     {
-                        GetFirstPipeOfAHU_MultiKit(exvBoxNode, YP, sysItem, out errorType, linkList_in, node);
+                        GetFirstPipeOfAHU_MultiKit(exvBoxNode, YP, sysItem, out innerErrorType, linkList_in, node);
+                        if (errorType == 0) errorType = innerErrorType;
                     }
                     // A branch kit model given on the AHU replaces the model chosen earlier.
                     if (!ahu.IsDxKitStdData && !string.IsNullOrEmpty(ahu.BranchKitModel))
@@ -758,7 +759,7 @@ namespace DRARATO.MyPipingBLL
                         // parent spec does not parse, no cap is applied.
                         if (currentGasDiameter > ParentGasDiameter && ParentGasDiameter > 0)
                         {
-                            link.SpecG_l = parentLin.SpecG_l;
+                            link.SpecG_l = ParentGasSpec;
                         }
                     }
                 }
@@ -842,8 +843,9 @@ namespace DRARATO.MyPipingBLL
                     }
                 }
 
-                // The child's result is not merged into errorType in this branch.
+                // The child's result is merged into errorType as in the other branches.
                 GetSumCalculationInversion(exvBoxNode, exvBoxNode.ChildNode, sysItem, L2SizeDownRule, isInheritCH, out innerErrorType);
+                if (errorType == 0) errorType = innerErrorType;
 
                 // For standard-data AHUs, the gas size is copied up from the child's in-link, so
                 // the child call must run first.

@@ -572,7 +572,7 @@ namespace DRARATO.MyPipingBLL
                                     }
                                     else
                                     {
-                                        PipingBranchKit curYPKit = GetTertiaryBranchKit(sysItem, pipeType, currentYP.CoolingCapacity, false, out PipingBranchKit yp0BranchKit);
+                                        PipingBranchKit curYPKit = GetTertiaryBranchKit(sysItem, pipeType, curCoolingCapacity, false, out PipingBranchKit yp0BranchKit);
                                         if (curYPKit != null)
                                         {
                                             // Same brand-based choice of model field as above,
@@ -753,6 +753,7 @@ namespace DRARATO.MyPipingBLL
             List<double> MaxHigh = new List<double>();
             bool isGenHR = GenHR_HighDiff_Logic(system);
             system.MaxSameCHBoxHighDiffLength = 0;
+            system.MaxMultiple_CHBoxHighDiffLength = 0;
             foreach (var node in list)
             {
                 List<double> MuHigh = new List<double>();

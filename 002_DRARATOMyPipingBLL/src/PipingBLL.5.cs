@@ -139,7 +139,7 @@ namespace DRARATO.MyPipingBLL
 
             #region 添加弯头
             // The spec is passed empty because GetElbowLength ignores it.
-            double elbow = GetElbowLength(int.Parse(link.ElbowQty.ToString()), string.Empty);
+            double elbow = GetElbowLength(Math.Round(link.ElbowQty), string.Empty);
             lengthEQ += elbow;
             #endregion
 
@@ -148,12 +148,12 @@ namespace DRARATO.MyPipingBLL
             // is added.
             if (!String.IsNullOrEmpty(link.SpecG_h) && link.SpecG_h != "-")
             {
-                double oilTrap = GetOilLength(int.Parse(link.OilTrapQty.ToString()), link.SpecG_h);
+                double oilTrap = GetOilLength(Math.Round(link.OilTrapQty), link.SpecG_h);
                 lengthEQ += oilTrap;
             }
             else if (!string.IsNullOrEmpty(link.SpecG_l) && link.SpecG_l != "-")
             {
-                double oilTrap = GetOilLength(int.Parse(link.OilTrapQty.ToString()), link.SpecG_l);
+                double oilTrap = GetOilLength(Math.Round(link.OilTrapQty), link.SpecG_l);
                 lengthEQ += oilTrap;
             }
             #endregion
@@ -275,6 +275,8 @@ namespace DRARATO.MyPipingBLL
             	
                 MyNode mnOut = sysItem.MyPipingNodeOut; //室外机节点
 
+                if (sysItem.OutdoorItem == null)
+                    return 0;
                 string modelFull = sysItem.OutdoorItem.ModelFull;
                 string factoryCode = modelFull.Substring(modelFull.Length - 1, 1);
 

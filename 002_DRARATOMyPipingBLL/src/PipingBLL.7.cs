@@ -274,7 +274,7 @@ namespace DRARATO.MyPipingBLL
             decimal rtnValue = 0.0M;
 
             //8-10 +2，12 +3，14-18  + 3，20-24 +4，26+5，28-34 +6
-            //36-42 +7，44-48 +8，50 +9，52-58 +10，60-66 +11，68-74 +12
+            //36-42 +7，44-48 +8，50 +9，52-58 +10，60-66 +11，68-72 +12
             //74+13, 76-78 +14, 80-96 +16
 
             Outdoor od = sysItem.OutdoorItem;
@@ -302,7 +302,7 @@ namespace DRARATO.MyPipingBLL
                     rtnValue += 10.0M;
                 else if (PW >= 60 && PW <= 66)
                     rtnValue += 11.0M;
-                else if (PW >= 68 && PW <= 74)
+                else if (PW >= 68 && PW <= 72)
                     rtnValue += 12.0M;
                 else if (PW == 74)
                     rtnValue += 13.0M;

@@ -33,7 +33,7 @@ namespace DRARATO
             };
         public string[] Accessory_HeaderText_Sel = new string[]
             {
-                ShowText.Type, ShowText.Model,ShowText.Model,ShowText.Description,ShowText.Count
+                ShowText.Type, ShowText.Model,ShowText.Model,ShowText.Count
             };
     }
 }

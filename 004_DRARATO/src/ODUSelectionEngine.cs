@@ -780,7 +780,7 @@ namespace DRARATO
                                         if (tot_indcap_c <= outstdcap_c)
                                         {
                                             if (isManualSelection)
-                                                ErrMsgList.Add(Msg.OUTD_TemperatureCapacityRatio_Less(-10, ODUmodel, 85, 100));
+                                                ErrMsgList.Add(Msg.OUTD_TemperatureCapacityRatio_LessOrEqual(-10, ODUmodel, 85, 100));
                                             else
                                                 ErrMsgList.Add(Msg.MSGLIST_GENERAL_INFO2("RAS-3HRNM1Q", "100%"));
                                         }
@@ -1138,7 +1138,7 @@ namespace DRARATO
                                     if (tot_indcap_c <= outstdcap_c)
                                     {
                                         if (isManualSelection)
-                                            ErrMsgList.Add(Msg.OUTD_TemperatureConnection1For1_More(-10, ODUmodel, 3));
+                                            ErrMsgList.Add(Msg.OUTD_TemperatureConnection1ForN_More(-10, ODUmodel, 3));
                                         else
                                             ErrMsgList.Add(Msg.MSGLIST_GENERAL_INFO3("RAS-5HYNM1Q", "3P", "'1-for-N'"));
                                     }

@@ -184,7 +184,7 @@ namespace DRARATO
             bool isHierFocus = IsHierarchyFocused(this);
 
             //// fill entire client area
-            Brush controlBrush = new SolidBrush(__color_bg_control);
+            Brush controlBrush = new SolidBrush(Color_bg_control);
             Pen borderPen = new Pen(Color_border);
             Rectangle area = this.ClientRectangle;
             // Fills a band ItemSize.Height + Margin.Top tall from the top edge, then draws border
@@ -192,6 +192,8 @@ namespace DRARATO
             g.FillRectangle(controlBrush, 0, area.Top, area.Width, this.ItemSize.Height + this.Margin.Top);
             g.DrawLine(borderPen, area.Left, area.Top, area.Right, area.Top);
             g.DrawLine(borderPen, area.Left, area.Top + ItemSize.Height - 1, area.Right, area.Top + ItemSize.Height - 1);
+            controlBrush.Dispose();
+            borderPen.Dispose();
 
             // draw tab headers
             int i = 0;
@@ -214,6 +216,7 @@ namespace DRARATO
                 Point logo1Location = new Point(area.Width - logoImg.Width - 10, area.Top + 6);
                 g.DrawImage(logoImg, logo1Location);
                 logowidth = logoImg.Width;
+                logoImg.Dispose();
             }
             //显示undo,redo
             if (ShowUndoRedo)
@@ -225,10 +228,12 @@ namespace DRARATO
                 Bitmap redoImg = DRARATO.Properties.Resources.redo;
                 if (!UndoEnable.revoke)
                 {
+                    undoImg.Dispose();
                     undoImg = DRARATO.Properties.Resources.undohov;
                 }
                 if (!UndoEnable.back)
                 {
+                    redoImg.Dispose();
                     redoImg = DRARATO.Properties.Resources.redohov;
                 }
 
@@ -246,6 +251,8 @@ namespace DRARATO
                 // not this control's. Any hit test must compare points in those coordinates.
                 undoRect = new Rectangle(new Point(this.Location.X + notePoint.X, this.Location.Y + notePoint.Y), new Size(undoImg.Width - subx, undoImg.Height - suby));
                 redoRect = new Rectangle(new Point(this.Location.X + noteUnitPoint.X, this.Location.Y + noteUnitPoint.Y), new Size(redoImg.Width - subx, redoImg.Height - suby));
+                undoImg.Dispose();
+                redoImg.Dispose();
 
             }
         }
@@ -281,6 +288,7 @@ namespace DRARATO
             // The whole tab is filled with border colour first, so only the pixels the inner fills
             // skip keep that colour.
             g.FillRectangle(backgroundBrush, r);
+            backgroundBrush.Dispose();
 
             // ImageKey "Error" or "Check" picks the active or inactive variant by selection. Any
             // other key keeps the active check image, even on unselected tabs.
@@ -288,6 +296,7 @@ namespace DRARATO
 
             if (TabPages[index].ImageKey == "Error")
             {
+                tabImg.Dispose();
                 if (isSelected)
                 {
                     tabImg = Properties.Resources._02_2__Active;
@@ -300,6 +309,7 @@ namespace DRARATO
             }
             if (TabPages[index].ImageKey == "Check")
             {
+                tabImg.Dispose();
                 if (isSelected)
                 {
                     tabImg = Properties.Resources._02_1__Active;
@@ -313,6 +323,7 @@ namespace DRARATO
             // The icon is scaled to 20x20 and placed 30 px in from the tab's right edge and 9 px
             // down. It is drawn only when ShowTitleIcon is true.
             Bitmap tabIcon = new Bitmap(tabImg, 20, 20);
+            tabImg.Dispose();
             Point iconLocation = new Point(r.X + r.Width - 30, r.Y + 9);
 
 
@@ -335,9 +346,12 @@ namespace DRARATO
             // one pixel below rInner.
             if (isSelected)
             {
-                g.FillRectangle(new SolidBrush(Color_border_top_selected), rInner);
+                using (SolidBrush topBrush = new SolidBrush(Color_border_top_selected))
+                    g.FillRectangle(topBrush, rInner);
                 innerRec.Height += 1;
+                tabFontStyle.Dispose();
                 tabFontStyle = new SolidBrush(Color_bg_selected);
+                txtColor.Dispose();
                 txtColor = new SolidBrush(Color_text_selected);
                 // Only the selected tab's text is bold.
                 tabFont = new Font(this.Font, FontStyle.Bold);
@@ -361,6 +375,12 @@ namespace DRARATO
                 txtRect = new Rectangle(r.X, r.Y, r.Width, r.Height);
             }
             g.DrawString(text, tabFont, txtColor, txtRect, sf);
+            sf.Dispose();
+            tabFontStyle.Dispose();
+            txtColor.Dispose();
+            tabIcon.Dispose();
+            if (isSelected)
+                tabFont.Dispose();
         }
         /// <summary>
         /// Only creates the container that Dispose releases.

@@ -147,7 +147,7 @@ namespace DRARATO.UI
             {
                 return;
             }
-            if (selectNode == null && selectNode.Text.Length < 1)
+            if (selectNode != null && selectNode.Text.Length < 1)
             {
                 selectNode.Text = chRoom;
             }
@@ -180,13 +180,17 @@ namespace DRARATO.UI
             if (string.IsNullOrEmpty(e.Label))
             {
             }
+            else if (selectNode != null && selectNode.Parent == null)
+            {
+                e.CancelEdit = true;
+            }
             else if (selectNode != null)
             {
                 if (e.Label.Length > 0)
                 {
 
                     // The node's Name becomes the room id; the prefix on the next line needs a
-                    // parent, which treeView_DoubleClick guarantees by editing only child nodes.
+                    // parent, which the branch above guarantees by rejecting top-level node edits.
                     // Example: label "Office" under "1F" sets Text to "1F:Office".
                     BindRoom(selectNode.Name, e.Label);
                     this.Text = selectNode.Parent.Text + ":" + e.Label;

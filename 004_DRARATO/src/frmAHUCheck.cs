@@ -446,13 +446,14 @@ namespace DRARATO
                 (this.coilItem.IsHeat_Supercool != CheckType.UnChecked))) &&
                 (this.coilItem.IsHeat_Temperature != CheckType.UnChecked))
             {
-                // CoilOK is set to Ok here but is not reset in the else branch; it records that a
-                // full set of answers was given at some point.
+                // CoilOK is set to Ok here and reset in the else branch; it records whether a
+                // full set of answers is currently given.
                 this.coilItem.CoilOK = CheckType.Ok;
                 this.jcbtnOK.Enabled = true;
             }
             else
             {
+                this.coilItem.CoilOK = CheckType.UnChecked;
                 this.jcbtnOK.Enabled = false;
             }
             this.CoilCheckState();
@@ -497,6 +498,10 @@ namespace DRARATO
                 // sees the new value.
                 this.chk_DX_kit_no.Checked = false;
             }
+            else if (!this.chk_DX_kit_no.Checked && !this.chk_DX_kit_yes.Checked)
+            {
+                this.coilItem.IsDx_kitOK = CheckType.UnChecked;
+            }
             this.SelectedCheckBox();
         }
 
@@ -506,6 +511,10 @@ namespace DRARATO
             {
                 this.coilItem.IsDx_kitOK = CheckType.NoOk;
                 this.chk_DX_kit_yes.Checked = false;
+            }
+            else if (!this.chk_DX_kit_no.Checked && !this.chk_DX_kit_yes.Checked)
+            {
+                this.coilItem.IsDx_kitOK = CheckType.UnChecked;
             }
             this.SelectedCheckBox();
         }

@@ -37,6 +37,12 @@ namespace Tests.Model
                     Tick(f, Checks[i], true);
                 }
                 Assert.True(OK(f).Enabled);
+                // Taking an answer back clears it and disables OK until it is given again.
+                ((CheckBox)f.Controls.Find("chk_DX_kit_yes", true)[0]).Checked = false;
+                Assert.Equal(CheckType.UnChecked, ahu.CoilItem.IsDx_kitOK);
+                Assert.Equal(CheckType.UnChecked, ahu.CoilItem.CoilOK);
+                Assert.False(OK(f).Enabled);
+                Tick(f, "DX_kit", true);
                 OK(f).PerformClick();
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }

@@ -1,6 +1,6 @@
 /*
  * The answers of the AHU direct-expansion kit coil check (frmAHUCheck): one answer for each of
- * the seven kit values, and CoilOK once a full set of answers was given.
+ * the seven kit values, and CoilOK while a full set of answers is given.
  */
 using System;
 

@@ -127,7 +127,7 @@ namespace QuaveTra.Utility
                 #region load Index
                 case UnitType.LOADINDEX:
                     if (unitText == ut_LoadIndex_ton)
-                        return value * 0.0264;
+                        return value / 3152.68 / 12;
                     // 3152.68 equals 293 * 10.76, the product ConvertToSource multiplies by for
                     // MBH/ft², so the two directions stay inverse.
                     if (unitText == ut_LoadIndex_MBH)
@@ -227,7 +227,7 @@ namespace QuaveTra.Utility
                 #region load Index
                 case UnitType.LOADINDEX:
                     if (unitText == ut_LoadIndex_ton)
-                        return value / 0.0264;
+                        return value * 12 * 293 * 10.76;
                     if (unitText == ut_LoadIndex_MBH)
                         return value * 293 * 10.76;
                     if (unitText == ut_LoadIndex_w)

@@ -12,6 +12,7 @@ namespace Tests.Helpers
         [InlineData(UnitType.LENGTH, "ft", 10, 32.8)]
         [InlineData(UnitType.FLOWRATE, "l/min", 3, 50)]
         [InlineData(UnitType.WEIGHT, "lbs", 10, 22.065)]
+        [InlineData(UnitType.LOADINDEX, "Ton/ft²", 37832.16, 1)]
         public void ConvertsToTheDisplayUnitAndBack(UnitType type, string unit, double stored, double shown)
         {
             double control = Unit.ConvertToControl(stored, type, unit);

@@ -70,10 +70,10 @@ namespace DRARATO.Utility
         public static Font SetFont(bool isBold)
         {
             FontFamily fontFamily = new FontFamily("Microsoft Sans Serif");
-            // Builds 8.25 point Microsoft Sans Serif, regular; each call makes a new Font, which
-            // the caller owns and should dispose.
+            // Builds 8.25 point Microsoft Sans Serif, bold when isBold is true and regular otherwise;
+            // each call makes a new Font, which the caller owns and should dispose.
             float emSize = Convert.ToSingle(8.25);
-            FontStyle fontStyle = FontStyle.Regular;
+            FontStyle fontStyle = isBold ? FontStyle.Bold : FontStyle.Regular;
             GraphicsUnit fontGrUnit = GraphicsUnit.Point;
             Font myFont = new Font(fontFamily, emSize, fontStyle, fontGrUnit);
             return myFont;

@@ -53,7 +53,7 @@ namespace QuaveTra.UI
             dic["de-DE"] = Properties.Resources.TITLE_INFO_DE;
             dic["it-IT"] = Properties.Resources.TITLE_INFO_IT;
             dic["pt-BR"] = Properties.Resources.TITLE_INFO_PT_BR;
-            dic["zh-CHT"] = Properties.Resources.TITLE_CONFIRM_ZHT;
+            dic["zh-CHT"] = Properties.Resources.TITLE_INFO_ZHT;
 
             // The title is resolved before the dialog is built. With a language outside the nine
             // keys that is not zh-CHS, the title comes back as an empty string.

@@ -295,6 +295,8 @@ namespace QuaveTra.UI
 
         private Color originalColor = Color.White;
 
+        private bool _tinted;
+
         /// <summary>
         /// Tints the box MistyRose when it is mandatory, meaning RequireValidation is true and
         /// AllowNull is false, and keeps the previous colour in originalColor. Either property
@@ -304,8 +306,17 @@ namespace QuaveTra.UI
         {
             if (!_allowNull && _requireValidation)
             {
-                originalColor = this.BackColor;
-                this.BackColor = Color.MistyRose;
+                if (!_tinted)
+                {
+                    originalColor = this.BackColor;
+                    this.BackColor = Color.MistyRose;
+                    _tinted = true;
+                }
+            }
+            else if (_tinted)
+            {
+                this.BackColor = originalColor;
+                _tinted = false;
             }
         }
 

@@ -93,9 +93,10 @@ namespace QuaveTra.UI
             }
             else if (control is UserControl)
             {
-                // A UserControl's children first get values from the UserControl type's own
-                // resources; the loop below then visits them again with the caller's resources.
+                // A UserControl's children get values from the UserControl type's own resources
+                // only, so the loop below is skipped for them.
                 AppLangUserControl(control as UserControl);
+                return;
             }
           
             foreach (Control item in control.Controls)

@@ -3,7 +3,7 @@
  * settings and forwards key-up events to that column. InitializeEditingControl captures the shared
  * editing control and the column and attaches the handlers. DetachEditingControl removes them
  * before the grid reuses the control for another cell. The cell's validation properties are read
- * from the captured column and are not stored per cell.
+ * from the captured column; before the first edit they fall back to the cell's own values.
  */
 using System;
 using System.Linq;
@@ -118,7 +118,7 @@ namespace QuaveTra.UI
             get
             {
              // Reads the owning column captured when editing began.
-             return   myCol.Type;
+             return   myCol != null ? myCol.Type : _type;
             }
             set
             {
@@ -132,7 +132,7 @@ namespace QuaveTra.UI
         {
             get
             {
-                return myCol.ErrorMessage;
+                return myCol != null ? myCol.ErrorMessage : _errMessage;
             }
             set
             {
@@ -145,7 +145,7 @@ namespace QuaveTra.UI
         public bool AllowNull
         {
             get {
-                return myCol.AllowNull;
+                return myCol != null ? myCol.AllowNull : allowNull;
             }
             set
             {
@@ -159,7 +159,7 @@ namespace QuaveTra.UI
         {
             get
             {
-                return myCol.RequireValidation;
+                return myCol != null ? myCol.RequireValidation : requireValidation;
             }
             set
             {

@@ -45,6 +45,7 @@ namespace QuaveTra.UI
             mDGVtbc.AllowNull = this.allowNull;
             mDGVtbc.RequireValidation = this.requireValidation;
             mDGVtbc.Type = this._type;
+            mDGVtbc.ErrorMessage = this._errorMessage;
             return mDGVtbc;
         }
 

@@ -14,11 +14,13 @@ namespace Tests
             Assert.Equal(12, NumberUtil.ParseLeadingAsInt("ab12c3"));
             Assert.Equal("10", NumberUtil.ParseLeadingAsString("10da"));
             Assert.Equal("", NumberUtil.ParseLeadingAsString("da10"));
+            Assert.Equal("", NumberUtil.ParseLeadingAsString(""));
             Assert.Equal("00042", NumberUtil.ToFixedDigit(5, 42));
             Assert.Equal("0100", NumberUtil.NumberIncrement("0099"));
             Assert.Throws<ArgumentException>(() => NumberUtil.NumberIncrement("999"));
             Assert.True(NumberUtil.IsNumber("1,234.50"));
             Assert.False(NumberUtil.IsNumber("1.2.3"));
+            Assert.True(NumberUtil.IsNumber("12345678901234567890"));
         }
 
         [Fact]

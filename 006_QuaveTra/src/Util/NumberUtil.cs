@@ -92,7 +92,7 @@ namespace QuaveTra.Util
             int index = 0;
             // Unlike the parsers above, no prefix is skipped and reading stops at the first
             // non-digit, so "10da" gives "10" and "da10" gives an empty string.
-            while (Char.IsDigit(s[index]))
+            while ((index < s.Length) && Char.IsDigit(s[index]))
             {
                 index++;
                 if ((index >= s.Length) || !Char.IsDigit(s[index]))
@@ -178,10 +178,10 @@ namespace QuaveTra.Util
             double i;
             // Parses with thousands separators allowed, using CultureHelper.SystemCulture; it is
             // null until SetCurrentCultrue runs, and a null provider means the current culture. On
-            // success the text is replaced by the parsed value in current-culture form, so with an
+            // success the text is replaced by the parsed value in invariant fixed-point form, so with an
             // English culture "1,234.50" is tested as "1234.5".
             if (double.TryParse(str, System.Globalization.NumberStyles.Number, CultureHelper.SystemCulture, out i))
-                str = i.ToString();
+                str = i.ToString("0.################", System.Globalization.CultureInfo.InvariantCulture);
 
             // The final check accepts an optional minus sign, digits, and an optional '.' followed
             // by digits, all matched against the trimmed text.

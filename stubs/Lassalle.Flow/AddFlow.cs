@@ -1,5 +1,5 @@
 /*
- * Replacement for the outside diagram control that the piping engine (002, PipingBLL) draws on.
+ * Replacement for the outside diagram control that the piping engine (PipingBLL) draws on.
  * The control itself can't be had, so this is own code written from its callers: only the members
  * they use. It holds nodes and links (with their labels as child nodes), keeps their geometry
  * (node location and size, the polyline of each link, re-routed when the link's line style is

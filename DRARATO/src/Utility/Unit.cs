@@ -281,8 +281,8 @@ namespace QuaveTra.Utility
         AREA,
         LOADINDEX,
         WATERFLOWRATE,
-        // The names 002 and 004 use for the same groups: the kW capacity, the m/ft length and
-        // the water flow rate.
+        // The names the piping engine and the dialogs use for the same groups: the kW capacity,
+        // the m/ft length and the water flow rate.
         KW = POWER,
         LENGTH = LENGTH_M,
         FLOWRATE = WATERFLOWRATE,

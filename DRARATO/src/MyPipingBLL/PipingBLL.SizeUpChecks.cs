@@ -32,18 +32,15 @@ namespace DRARATO.MyPipingBLL
             MyNodeOut nodeOut = sysItem.MyPipingNodeOut;
             if (nodeOut == null) return;
 
-            if (nodeOut != null)
+            //0 Initial
+            EachNode( nodeOut, (node) =>
             {
-                //0 Initial
-                EachNode( nodeOut, (node) =>
-                {
-                    node.NeedSizeUP = false;
-                    node.IsSizeUpByH2H4 = false;
-                    if (node is MyNodeYP) (node as MyNodeYP).IsSizeUpByL2 = false;
-                }
-
-                );
+                node.NeedSizeUP = false;
+                node.IsSizeUpByH2H4 = false;
+                if (node is MyNodeYP) (node as MyNodeYP).IsSizeUpByL2 = false;
             }
+
+            );
 
             // The outdoor unit's direct child is the first branch. Its IsFirstBranchSizeUp flag is
             // what GetFirstPipeCalculation later checks before re-querying with the F size-up

@@ -552,6 +552,7 @@ namespace DRARATO
                     // GetRH returns a fraction, shown as a whole percentage truncated, not
                     // rounded: 0.876 becomes 87.
                     this.jctxtRH.Text = (Math.Truncate(parentRH * 100)).ToString("n0");
+                    this.curSystemItem.RHHeating = Math.Truncate(parentRH * 100);
 
                     RematchIndoor();
                     // The wet bulb is stored after RematchIndoor, so it is kept even when the
@@ -730,12 +731,14 @@ namespace DRARATO
                     }
                 }
                 // Any room that would be split asks the user to move the whole room; declining
-                // returns before the list view or the outdoor unit is updated.
+                // takes the units still in the list view back out of the selection and returns
+                // before the list view or the outdoor unit is updated.
                 if (listRoom.Count > 0)
                 {
                     DialogResult result = QuaveTra.UI.JCMsg.ShowConfirmOKCancel(Msg.OUTD_TOGETHER_MOVE_BYROOM);
                     if (result != DialogResult.OK)
                     {
+                        foreach (ListViewItem lvitem in lvIndoorList.Items) listRISelected.Remove((RoomIndoor)lvitem.Tag);
                         return;
                     }
                 }
@@ -749,8 +752,13 @@ namespace DRARATO
                         if (!listRISelected.Contains(riItem)) listRISelected.Add(riItem);
                     }
                 }
-                // Group partners are added here as well; a refusal from the user stops the drop.
-                if (!selectionBySharingRelationShip(listRITogether, "Enter")) return;
+                // Group partners are added here as well; a refusal from the user stops the drop
+                // and, as above, takes the units still in the list view back out of the selection.
+                if (!selectionBySharingRelationShip(listRITogether, "Enter"))
+                {
+                    foreach (ListViewItem lvitem in lvIndoorList.Items) listRISelected.Remove((RoomIndoor)lvitem.Tag);
+                    return;
+                }
 
                 // Every list item whose unit is now selected is removed, which covers the room and
                 // group partners added above as well as the dragged items. The items are walked
@@ -1489,14 +1497,14 @@ namespace DRARATO
                 jclblInTotalRatCapHValue.Text = "0.00";
 
             // Writes back ratio, diversity and model so the combos match the state the selection
-            // left; without a model the combo shows its first entry.
+            // left; without a model the combo shows its first entry, if it has one.
             this.jccmbMaxRatio.Text = (this.curSystemItem.MaxRatio * 100).ToString();
             this.jccmbDiversity.Text = curSystemItem.DiversityFactor.ToString();
             if (curSystemItem.OutdoorItem != null)
             {
                 this.jccmbOutdoor.SelectedValue = curSystemItem.OutdoorItem.ModelFull;
             }
-            else
+            else if (this.jccmbOutdoor.Items.Count > 0)
             {
                 this.jccmbOutdoor.SelectedIndex = 0;
             }

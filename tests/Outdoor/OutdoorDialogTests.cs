@@ -36,6 +36,31 @@ namespace Tests.OutdoorSystems
         }
 
         [Fact]
+        public void RefusingToMoveTheWholeRoomOrGroupLeavesTheDroppedUnitsFree()
+        {
+            Project p = NewProject();
+            p.RoomIndoorList[0].RoomID = p.RoomIndoorList[1].RoomID = "R1";
+            p.RoomIndoorList[1].IndoorItemGroup = new List<RoomIndoor> { p.RoomIndoorList[2] };
+            using (frmAddOutdoor f = new frmAddOutdoor(p))
+            {
+                f.Show();
+                string question = Answering<QuaveTra.UI.JCMessageBox>(() => DragToSystem(f, 1), box => box.DialogResult = DialogResult.Cancel);
+                Assert.Contains(Msg.OUTD_TOGETHER_MOVE_BYROOM, question);
+                Assert.Empty((List<RoomIndoor>)Field(f, "listRISelected"));
+
+                // The whole room, but unit 2's group partner refused.
+                question = Answering<QuaveTra.UI.JCMessageBox>(() => DragToSystem(f, 1, 2), box => box.DialogResult = DialogResult.Cancel);
+                Assert.Contains("IU-3", question);
+                Assert.Empty((List<RoomIndoor>)Field(f, "listRISelected"));
+                Assert.Equal(3, Ctl<ListView>(f, "lvIndoorList").Items.Count);
+                DragToSystem(f, 3);
+                Ctl<Button>(f, "jcbtnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(new string[] { null, null }, p.RoomIndoorList.Take(2).Select(r => r.SystemID));
+        }
+
+        [Fact]
         public void EditingASystemShowsItsUnitsAndReselectsWhenOneMoreIsAdded()
         {
             Project p = NewProject();
@@ -186,6 +211,15 @@ namespace Tests.OutdoorSystems
                 Assert.Same(selected[0], p.RoomIndoorList[0]);
                 Assert.Equal(5.6 * 0.92, selected[0].CoolingCapacity, 3);
                 Assert.Equal(2, Ctl<ListView>(f, "lvIndoorList").Items.Count);
+
+                // A new heating wet bulb shows its RH and stores it with the wet bulb.
+                TextBox rh = Ctl<TextBox>(f, "jctxtRH");
+                string oldRH = rh.Text;
+                Ctl<TextBox>(f, "jctxtWBH").Text = "4";
+                Answering<frmMatchIndoorResult>(() => Call(f, "jctxtWBH_Leave", Ctl<TextBox>(f, "jctxtWBH")), m => m.DialogResult = DialogResult.OK);
+                SystemVRF sys = (SystemVRF)Field(f, "curSystemItem");
+                Assert.NotEqual(oldRH, rh.Text);
+                Assert.Equal(double.Parse(rh.Text), sys.RHHeating);
             }
         }
 

@@ -179,6 +179,18 @@ namespace Tests.Piping
             ri.HeightDiff = 79;
             bll.StatisticsSystem_HighDiff(sys, nodes);
             Assert.Equal(PipingErrors.MAX_HIGHDIFF_INDOOR, bll.ValidateSystemHighDifference(sys));
+
+            // Between a unit and its joint the largest difference counts, not the first one in the tree.
+            sys.MaxBranchPipeHighDiffLength = 15;
+            var units = new List<RoomIndoor>();
+            PipingBLL.EachNode(sys.MyPipingNodeOut, n => { if (n is MyNodeIn) units.Add((n as MyNodeIn).RoomIndoorItem); });
+            foreach (RoomIndoor r in units)
+            {
+                r.PositionType = PipingPositionType.Upward.ToString();
+                r.HeightDiff = r == units[0] ? 10 : 20;
+            }
+            Assert.False(bll.ValMaxBranch_Indoor_BranchHeightDifference(sys));
+            Assert.Equal(20, sys.ActualMaxBranchPipeHighDiffLength);
         }
 
         [Fact]

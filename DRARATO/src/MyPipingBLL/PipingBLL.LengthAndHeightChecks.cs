@@ -256,12 +256,11 @@ namespace DRARATO.MyPipingBLL
                     {
                         m = yp.HeightDiff;
                     }
-                    // The first indoor whose difference exceeds the current value replaces it and
-                    // ends the method, so later indoor units are not examined.
+                    // Each indoor whose difference exceeds the current value replaces it, so the
+                    // largest difference over all indoor units is kept.
                     if (Math.Abs(n - m) > sysItem.ActualMaxBranchPipeHighDiffLength)
                     {
                         sysItem.ActualMaxBranchPipeHighDiffLength = Math.Abs(n - m);
-                        return;
                     }
                 }
             }

@@ -93,9 +93,9 @@ namespace QuaveTra.Util
             {
                 if (excelWorkbook != null)
                 {
-                    // The first argument, true, saves changes back to the source workbook before
-                    // closing.
-                    excelWorkbook.Close(true, oMissing, oMissing);
+                    // The first argument, false, closes without saving, so the export leaves the
+                    // source workbook unchanged.
+                    excelWorkbook.Close(false, oMissing, oMissing);
                     excelWorkbook = null;
                 }
 
